@@ -1,0 +1,10 @@
+// The scenes "sukui".
+using UnityEngine;
+
+static partial class Scenes
+{
+	static void sukui ()
+	{
+		GameObject.Find ("score");
+	}
+}
