@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Plays a jellyfish colour animation chosen by the background of tank 1 (score.sui1_bg).
+/// Plays a jellyfish colour animation chosen by the background of the current tank ("sui{suisou_f}_bg").
 /// </summary>
 public class kurage_col : MonoBehaviour {
 	private score score;
@@ -28,7 +28,7 @@ public class kurage_col : MonoBehaviour {
 	}
 
 	void col_kensaku() {
-		col_kensaku2 (score.sui1_bg);
+		col_kensaku2 (PlayerPrefs.GetInt ("sui" + score.suisou_f + "_bg"));
     }
 	void col_kensaku2(int hikaku) {
 		// Backgrounds 1, 2, 3, 5 and 7 each have their own clip; every other value, 0 included,

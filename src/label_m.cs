@@ -69,25 +69,25 @@ public class label_m : MonoBehaviour {
 		}else if(transform.name =="name_bg_j10" ) {
 			label.text =  "背景10";
 		}else if(transform.name =="name_bg_e1" ) {
-			label.text =  "buckground1";
+			label.text =  "background1";
 		}else if(transform.name =="name_bg_e2" ) {
-			label.text =  "buckground2";
+			label.text =  "background2";
 		}else if(transform.name =="name_bg_e3" ) {
-			label.text =  "buckground3";
+			label.text =  "background3";
 		}else if(transform.name =="name_bg_e4" ) {
-			label.text =  "buckground4";
+			label.text =  "background4";
 		}else if(transform.name =="name_bg_e5" ) {
-			label.text =  "buckground5";
+			label.text =  "background5";
 		}else if(transform.name =="name_bg_e6" ) {
-			label.text =  "buckground6";
+			label.text =  "background6";
 		}else if(transform.name =="name_bg_e7" ) {
-			label.text =  "buckground7";
+			label.text =  "background7";
 		}else if(transform.name =="name_bg_e8" ) {
-			label.text =  "buckground8";
+			label.text =  "background8";
 		}else if(transform.name =="name_bg_e9" ) {
-			label.text =  "buckground9";
+			label.text =  "background9";
 		}else if(transform.name =="name_bg_e10" ) {
-			label.text =  "buckground10";
+			label.text =  "background10";
 		}
 
 

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Steps through tanks 0 to 9 in score.suisou_f, wrapping at both ends, then reloads "main_s".
+/// Steps through tanks 1 to 10 in score.suisou_f, wrapping at both ends, then reloads "main_s".
 /// </summary>
 public class next_m : MonoBehaviour
 {
@@ -15,8 +15,7 @@ public class next_m : MonoBehaviour
     void Start()
     {
         score = GameObject.Find("score").GetComponent<score>();
-        // The label is one-based: tank index 0 shows "1", index 9 shows "10".
-        int zue = score.suisou_f + 1;
+        int zue = score.suisou_f;
         label.text = zue.ToString();
     }
 
@@ -37,9 +36,9 @@ public class next_m : MonoBehaviour
 
         if (transform.name == "next_m")
         {
-            // Forward step with wrap: 9 goes to 0. A value outside 0 to 9 matches no branch and
+            // Forward step with wrap: 10 goes to 1. A value outside 1 to 10 matches no branch and
             // stays unchanged.
-            if (score.suisou_f == 0)
+            if (score.suisou_f == 10)
             {
                 score.suisou_f = 1;
             }
@@ -77,7 +76,7 @@ public class next_m : MonoBehaviour
             }
             else if (score.suisou_f == 9)
             {
-                score.suisou_f = 0;
+                score.suisou_f = 10;
             }
 
             // b_rock is cleared before each tank change.
@@ -87,14 +86,14 @@ public class next_m : MonoBehaviour
         }
         else if (transform.name == "next_r")
         {
-            // Backward step with wrap: 0 goes to 9, otherwise the value drops by one.
-            if (score.suisou_f == 0)
+            // Backward step with wrap: 1 goes to 10, otherwise the value drops by one.
+            if (score.suisou_f == 1)
+            {
+                score.suisou_f = 10;
+            }
+            else if (score.suisou_f == 10)
             {
                 score.suisou_f = 9;
-            }
-            else if (score.suisou_f == 1)
-            {
-                score.suisou_f = 0;
             }
             else if (score.suisou_f == 2)
             {

@@ -307,9 +307,8 @@ public class ryosentaku : MonoBehaviour {
 
       StartCoroutine(fal_k(panel,0.5f,0));
     }
-    else if(transform.name == "batu" && !score.b_rock)
+    else if(transform.name == "batu")
     {
-        // This branch runs only when b_rock is already false, so this assignment changes nothing.
         score.b_rock = false;
       Animator a = panel.GetComponent<Animator>();
       a.Play("close");

@@ -531,6 +531,7 @@ public class ryoushi_m : MonoBehaviour
 			
 			//ここでポイント戻し
 			score.score_point = score.score_point + uru_nedan;
+			PlayerPrefs.SetInt("score_point", score.score_point);
 			
 			// The label shows 0p when nothing was sold.
 			uru_text.text = uru_nedan.ToString() + "p";
