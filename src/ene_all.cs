@@ -37,10 +37,7 @@ public class ene_all : MonoBehaviour {
 		moto.Add(k.transform.position);
 
 		// 止める (k_move 3 は何もしない、次の動きも取り消す)
-		k.CancelInvoke("k_move_f");
-		k.CancelInvoke("k_move_f2");
-		k.CancelInvoke("f_move_off_f");
-		k.CancelInvoke("ani_p");
+		k.CancelInvoke();
 		k.k_move = 3;
 		k.GetComponent<Rigidbody>().velocity = Vector3.zero;
 		k.transform.position = owan.owan_pos();
