@@ -32,6 +32,7 @@ static class Program
 		switch (w[0]) {
 		case "tap":
 			GameObject b = Found (arg);
+			Engine.Starts ();
 			if (b != null) b.SendMessage ("OnClick");
 			Engine.Frame ();
 			break;

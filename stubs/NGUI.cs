@@ -1,4 +1,4 @@
-// Stand-in for NGUI's UILabel and UIInput: a label holds text and a color; typed text lands in the input's label.
+// Stand-in for NGUI's UILabel, UIInput and UIButton: a label holds text and a color; typed text lands in the input's label; a button's On Click calls what the scene set.
 using UnityEngine;
 
 public class UILabel : MonoBehaviour {
@@ -9,4 +9,15 @@ public class UILabel : MonoBehaviour {
 public class UIInput : MonoBehaviour {
 	// What the user types lands in label.text (the player sets it).
 	public UILabel label;
+}
+
+public class UIButton : MonoBehaviour {
+	// The scene's On Click entry (NGUI's EventDelegate list, here one call).
+	public System.Action onClick;
+
+	void OnClick() {
+		if (onClick != null) {
+			onClick();
+		}
+	}
 }
