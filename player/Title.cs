@@ -7,7 +7,7 @@ static partial class Scenes
 	{
 		if (GameObject.Find ("score") == null) {
 			GameObject s = Obj ("score");
-			Add<score> (s);
+			Add<score> (s).tama_scl = 1;
 			Add<Assets.SimpleAndroidNotifications.NotificationExample> (s);
 			Add<GoogleMobileAdsDemoScript> (s);
 			Add<PlacementExample> (Obj ("PlacementExample"));
