@@ -15,14 +15,6 @@ public class SlipTests
 	}
 
 	[Fact]
-	public void TheTankArrowsStepThroughOneToTenAndWrap ()
-	{
-		string output = Tank ().Run ("tap start", "wait 1.2", "tap next_r", "wait 0.5", "show", "tap next_m", "wait 0.5", "show", "tap next_r", "wait 0.5", "show");
-		string[] shown = output.Split ('\n').Where (l => l.StartsWith ("g_sui: ")).ToArray ();
-		Assert.Equal (new[] { "g_sui: 10", "g_sui: 1", "g_sui: 10" }, shown);
-	}
-
-	[Fact]
 	public void TheSixthTrackPlaysAndIsKeptForTheNextStart ()
 	{
 		var p = Tank ();

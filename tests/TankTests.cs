@@ -108,9 +108,9 @@ public class TankTests
 	{
 		var p = Tank (("dis5_s", 1), ("dis5_1sui", 2), ("sui2_youryou", 1));
 		string output = Play (p, "tap next_m", "wait 0.4", "show", "tap dis05_1", "tap next_r", "wait 0.4", "tap next_r", "wait 0.4", "show",
-			"tap config", "tap menu/next_r", "wait 0.4", "tap nouse3", "wait 1.2", "show");
+			"tap next_m", "wait 0.4", "show", "tap config", "tap menu/next_r", "wait 0.4", "tap nouse3", "wait 1.2", "show");
 		string[] tanks = output.Split ('\n').Where (l => l.StartsWith ("g_sui: ")).ToArray ();
-		Assert.Equal (new[] { "g_sui: 2", "g_sui: 10", "g_sui: 3" }, tanks);
+		Assert.Equal (new[] { "g_sui: 2", "g_sui: 10", "g_sui: 1", "g_sui: 3" }, tanks);
 		Assert.Contains ("shiiku_su: 1\n", output);
 		Assert.DoesNotContain (Gone ("dis05_1"), output);
 		Assert.Equal (2, output.Split ("[scene] load").Length - 1);
