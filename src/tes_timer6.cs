@@ -5,7 +5,7 @@ using UnityEngine;
 public class tes_timer6 : MonoBehaviour {
 
 	private score score;
-	private bool kadou;		// 数えている
+	protected bool kadou;	// 数えている
 	private long start_t;	// 回数が最初に減った時 (Ticks)
 
 	// douga_m.keisan から
