@@ -243,18 +243,25 @@ static partial class Scenes
 		return g;
 	}
 
-	// The tutorial popups haichi shows and their ok_tutio buttons.
+	// The tutorial popups haichi shows and their ok_tutio buttons. The hints without a button carry a label, so that `show` names them.
 	static void MainSTuto (haichi h, GameObject se)
 	{
 		foreach (string n in new[] { "tuto2y", "tuto3", "tuto3y", "tuto4y", "tuto7", "tuto7y", "tuto7y2", "tuto8", "tuto8y" })
-			Set (h, n, Obj (n, null, false));
-		string[][] popups = { new[] { "tuto1", "ok_tutio1" }, new[] { "tuto2", "ok_tutio2" }, new[] { "tuto9", "ok_tutio9" },
+			Set (h, n, Add<UILabel> (Obj (n, null, false)).gameObject);
+		// tuto2 ("open the menu") has no ok_tutio2: config closes it at step 1 (push_ui.cs:197). An ok_tutio2 there would
+		// set step 2 in the tank, before the field's first catch, and strand the player in the book with nothing to place.
+		h.tuto2 = Panel ("tuto2");
+		Add<UILabel> (h.tuto2);
+		string[][] popups = { new[] { "tuto1", "ok_tutio1" }, new[] { "tuto9", "ok_tutio9" },
 			new[] { "tuto9y", "ok_tutio11" }, new[] { "tuto10", "ok_tutio10" } };
 		foreach (string[] n in popups) {
 			GameObject popup = Panel (n[0]);
 			Set (h, n[0], popup);
 			Button<tuto> (n[1], popup, t => { t.oya = popup; t.open_se = se; t.haichi = h; t.tes_timer3 = h.tes_timer3; });
 		}
+		// haichi.tuto9mm and tuto9on have no caller in src: the OK buttons' NGUI On Click call them.
+		Add<UIButton> (h.tuto9.transform.Find ("ok_tutio9").gameObject, b => b.onClick = h.tuto9mm);
+		Add<UIButton> (h.tuto9y.transform.Find ("ok_tutio11").gameObject, b => b.onClick = h.tuto9on);
 	}
 
 	// An inspector field set by its name, where the names run in series (k_01..k_30, bg1s..bg8s, ...).

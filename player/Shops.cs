@@ -15,6 +15,8 @@ static partial class Scenes
 			t.tuto4 = Obj ("tuto4", tuto, false);
 			t.tuto4_y = Obj ("tuto4_y", tuto, false);
 		});
+		// tuto7 locks b_rock before the tutorial ends; main_kura passes that lock at step 3 (push_ui.cs:552).
+		Add<tuto7> (tuto);
 	}
 
 	static void shop_kurage ()
