@@ -263,10 +263,4 @@ static partial class Scenes
 		Add<UIButton> (h.tuto9.transform.Find ("ok_tutio9").gameObject, b => b.onClick = h.tuto9mm);
 		Add<UIButton> (h.tuto9y.transform.Find ("ok_tutio11").gameObject, b => b.onClick = h.tuto9on);
 	}
-
-	// An inspector field set by its name, where the names run in series (k_01..k_30, bg1s..bg8s, ...).
-	static void Set (object o, string field, object value)
-	{
-		o.GetType ().GetField (field).SetValue (o, value);
-	}
 }

@@ -64,6 +64,12 @@ static partial class Scenes
 		return Add<UILabel> (Obj (name, parent));
 	}
 
+	// An inspector field set by its name, where the names run in series (k_01..k_30, bg1s..bg8s, ...).
+	static void Set (object o, string field, object value)
+	{
+		o.GetType ().GetField (field).SetValue (o, value);
+	}
+
 	// Taken out of the scene once built: Instantiate copies it.
 	static GameObject Prefab (GameObject g)
 	{

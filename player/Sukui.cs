@@ -13,7 +13,7 @@ static partial class Scenes
 		ryoushi_m m = Add<ryoushi_m> (cam);
 		for (int g = 1; g <= 8; g++)
 			for (int s = 1; s <= 3; s++)
-				typeof (ryoushi_m).GetField ("ryo" + g + "_" + s).SetValue (m, Ryoushi (g + "_" + s, se));
+				Set (m, "ryo" + g + "_" + s, Ryoushi (g + "_" + s, se));
 		m.ryoushi_kazu = Label ("ryoushi_kazu");
 		m.ryoushi_max = Label ("ryoushi_max");
 
@@ -50,7 +50,7 @@ static partial class Scenes
 			foreach (string c in new[] { "dis" + i + "_s", "dis" + i + "_s2" }) {
 				UILabel card = Label (c, m.get_ui);
 				card.gameObject.SetActive (false);
-				typeof (ryoushi_m).GetField (c).SetValue (m, card.gameObject);
+				Set (m, c, card.gameObject);
 			}
 		m.uri_ui = Panel ("uri_ui");
 		m.uru_text = Label ("uru_text", m.uri_ui);
@@ -122,7 +122,7 @@ static partial class Scenes
 		for (int i = 1; i <= 9; i++) {
 			GameObject p = Obj ("pos" + i, o);
 			p.transform.position = new Vector3 (8 + i % 3, 0, i / 3);
-			typeof (owan).GetField ("pos" + i).SetValue (w, p);
+			Set (w, "pos" + i, p);
 		}
 		ene_all e = Add<ene_all> (Obj ("ene_all"), a => a.owan = w);
 		int n = 0;

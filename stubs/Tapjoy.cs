@@ -3,12 +3,12 @@ using UnityEngine;
 
 // src only names these namespaces in its using lines; a namespace reaches src only if it holds a type.
 namespace Tapjoy {
-	class placeholder {
+	class Placeholder {
 	}
 }
 
 namespace com.tapjoy {
-	class placeholder {
+	class Placeholder {
 	}
 }
 
