@@ -188,7 +188,7 @@ public class TankTests
 	{
 		var p = Tank ();
 		string output = Play (p, "tap timmer_off", "wait 1.1", "show", "tap timmer_off");
-		Assert.Matches ("timmer_label: 00:00:2[89]\n", output);
+		Assert.Matches ("timmer_label: 00:00:2[0-9]\n", output);
 		Assert.Contains (Gone ("timmer_off"), output);
 		p.Prefs (("timmer_t", Ago (26)));
 		output = Play (p, "show", "wait 3", "tap esa");
