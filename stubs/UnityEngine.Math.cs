@@ -31,10 +31,7 @@ namespace UnityEngine
 		public override string ToString () { return "(" + x.ToString ("F2") + ", " + y.ToString ("F2") + ", " + z.ToString ("F2") + ")"; }
 
 		public static float Distance (Vector3 a, Vector3 b) { return (a - b).magnitude; }
-		public static float Dot (Vector3 a, Vector3 b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
-		public static Vector3 Cross (Vector3 a, Vector3 b) { return new Vector3 (a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x); }
 		public static Vector3 Lerp (Vector3 a, Vector3 b, float t) { t = Mathf.Clamp01 (t); return a + (b - a) * t; }
-		public static Vector3 Scale (Vector3 a, Vector3 b) { return new Vector3 (a.x * b.x, a.y * b.y, a.z * b.z); }
 	}
 
 	public struct Quaternion
@@ -116,7 +113,6 @@ namespace UnityEngine
 		public const float Rad2Deg = (float)(180 / Math.PI);
 		public static float Clamp (float v, float a, float b) { return v < a ? a : v > b ? b : v; }
 		public static float Clamp01 (float v) { return Clamp (v, 0, 1); }
-		public static float Abs (float v) { return Math.Abs (v); }
 		public static int FloorToInt (float v) { return (int)Math.Floor (v); }
 	}
 
@@ -125,7 +121,6 @@ namespace UnityEngine
 		public float r, g, b, a;
 		public Color (float r, float g, float b) : this (r, g, b, 1) { }
 		public Color (float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
-		public static Color white { get { return new Color (1, 1, 1); } }
 		public override string ToString () { return "RGBA(" + r + ", " + g + ", " + b + ", " + a + ")"; }
 	}
 
@@ -136,6 +131,5 @@ namespace UnityEngine
 		public static int Range (int min, int max) { return max <= min ? min : rnd.Next (min, max); }
 		// float range: max included
 		public static float Range (float min, float max) { return min + (float)rnd.NextDouble () * (max - min); }
-		public static float value { get { return (float)rnd.NextDouble (); } }
 	}
 }

@@ -59,7 +59,6 @@ namespace UnityEngine
 		public static void SetInt (string key, int value) { prefs[key] = new KeyValuePair<char, string> ('i', value.ToString ()); }
 		public static void SetFloat (string key, float value) { prefs[key] = new KeyValuePair<char, string> ('f', value.ToString (System.Globalization.CultureInfo.InvariantCulture)); }
 		public static void SetString (string key, string value) { prefs[key] = new KeyValuePair<char, string> ('s', value); }
-		public static bool HasKey (string key) { return prefs.ContainsKey (key); }
 		public static void DeleteKey (string key) { prefs.Remove (key); }
 	}
 
@@ -86,8 +85,6 @@ namespace UnityEngine
 		public static bool GetKeyDown (KeyCode k) { return down; }
 		public static bool GetKeyUp (KeyCode k) { return up; }
 		public static bool GetMouseButton (int b) { return held; }
-		public static bool GetMouseButtonDown (int b) { return down; }
-		public static bool GetMouseButtonUp (int b) { return up; }
 
 		public static void Press (GameObject target) { touched = target; down = held = true; }
 		public static void Release () { up = true; held = false; }
@@ -111,8 +108,6 @@ namespace UnityEngine
 		public Vector3 point;
 		public Collider collider;
 		public Transform transform { get { return collider == null ? null : collider.transform; } }
-		public Rigidbody rigidbody { get { return collider == null ? null : collider.GetComponent<Rigidbody> (); } }
-		public float distance;
 	}
 
 	public class Camera : Behaviour
@@ -126,7 +121,7 @@ namespace UnityEngine
 		public Ray ScreenPointToRay (Vector3 p) { return new Ray (transform.position, transform.forward); }
 	}
 
-	public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
+	public enum ForceMode { VelocityChange }
 
 	public class Collider : Component
 	{
@@ -157,19 +152,14 @@ namespace UnityEngine
 
 	public class Rigidbody : Component
 	{
-		public Vector3 velocity, angularVelocity;
-		public float drag, angularDrag = 0.05f, mass = 1;
-		public bool isKinematic, useGravity = true;
+		public Vector3 velocity;
+		public float drag;
+		public bool isKinematic;
 
-		public void AddForce (Vector3 f, ForceMode mode)
-		{
-			if (mode == ForceMode.VelocityChange) velocity += f;
-			else if (mode == ForceMode.Impulse) velocity += f / mass;
-			else if (mode == ForceMode.Acceleration) velocity += f * Time.fixedDeltaTime;
-			else velocity += f * Time.fixedDeltaTime / mass;
-		}
+		public void AddForce (Vector3 f, ForceMode mode) { velocity += f; }
 		public void AddForce (float x, float y, float z, ForceMode mode) { AddForce (new Vector3 (x, y, z), mode); }
-		public void AddTorque (float x, float y, float z) { angularVelocity += new Vector3 (x, y, z) * Time.fixedDeltaTime / mass; }
+		// Plain physics: bodies do not spin.
+		public void AddTorque (float x, float y, float z) { }
 		public Vector3 GetPointVelocity (Vector3 p) { return velocity; }
 	}
 
@@ -188,7 +178,6 @@ namespace UnityEngine
 			if (c == null) return false;
 			hit.collider = c;
 			hit.point = g.transform.position;
-			hit.distance = Vector3.Distance (ray.origin, hit.point);
 			return true;
 		}
 
@@ -238,11 +227,7 @@ namespace UnityEngine
 	public class AudioSource : Behaviour
 	{
 		public AudioClip clip;
-		public float volume = 1;
-		public bool loop;
 		public bool isPlaying { get { return false; } }
-		public void Play () { }
-		public void Stop () { }
 		public void PlayOneShot (AudioClip c) { }
 	}
 
@@ -263,10 +248,7 @@ namespace UnityEngine
 		public Color color;
 	}
 
-	public class AsyncOperation : YieldInstruction
-	{
-		public bool isDone;
-	}
+	public class AsyncOperation : YieldInstruction { }
 }
 
 namespace UnityEngine.SceneManagement
