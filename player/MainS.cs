@@ -35,8 +35,9 @@ static partial class Scenes
 		Add<label_m> (sui.gameObject);
 		h.shiiku_su = Label ("shiiku_su", top);
 		h.ui_col = Add<ui_col> (Obj ("ui_col"), c => { c.point = point; c.manpuku = fullnessLabel; c.g_sui = sui; });
+		// The tank arrows stay outside ui_top, so that view mode (kansyou) keeps them as its way back.
 		foreach (string n in new[] { "next_m", "next_r" })
-			Button<next_m> (n, top, b => { b.open_se = se; b.label = sui; });
+			Button<next_m> (n, null, b => { b.open_se = se; b.label = sui; });
 		k_name name = Add<k_name> (Label ("k_name", top).gameObject);
 		h.esa_ui = Obj ("esa_ui", top);
 		h.esa = Obj ("esa", top);
@@ -227,7 +228,11 @@ static partial class Scenes
 			Set (h, "k_" + i.ToString ("00"), Prefab (fish));
 		}
 		h.esa_blue = Prefab (Creature ("esa_blue", "esa", start));
-		for (int i = 1; i <= 10; i++) Set (h, "bg" + i.ToString ("00"), Prefab (Obj ("bg" + i.ToString ("00"), null, true, "bg")));
+		for (int i = 1; i <= 10; i++) {
+			GameObject bg = Obj ("bg" + i.ToString ("00"), null, true, "bg");
+			Add<BoxCollider> (bg);
+			Set (h, "bg" + i.ToString ("00"), Prefab (bg));
+		}
 		h.tuch_eff = Prefab (Obj ("tuch_eff"));
 		h.tap_se = Se ("tap_se");
 		h.water_se = Se ("water_se");

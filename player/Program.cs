@@ -49,7 +49,7 @@ static class Program
 		case "type":
 			GameObject f = Found (arg);
 			UIInput input = f == null ? null : f.GetComponent<UIInput> () ?? f.GetComponentInChildren<UIInput> ();
-			if (input != null) input.label.text = w.Length > 2 ? w[2] : "";
+			if (input != null && input.label != null) input.label.text = w.Length > 2 ? w[2] : "";
 			else if (f != null) Console.WriteLine ("[player] no input on " + arg);
 			break;
 		case "wait":

@@ -44,7 +44,8 @@ static partial class Scenes
 		Add<sumi> (Obj ("sumi"));
 		GameObject se = Se ("open_se"), close = Se ("close_se");
 		Button<push_ui> ("s_modori", null, p => p.open_se = se);
-		GameObject dashi = Obj ("kurage_dashi", null, false);
+		GameObject dashi = Panel ("kurage_dashi");
+		Button<push_ui> ("retun2", dashi, p => { p.config = dashi; p.close_se = close; });
 		GameObject tarinai = Panel ("kura_tarinai");
 		Button<push_ui> ("retun_kou", tarinai, p => { p.config = tarinai; p.close_se = close; });
 		GameObject kounyu = Panel ("kura_kounyu");

@@ -94,7 +94,7 @@ public class ShopTests
 	{
 		var p = Ready (("score_point", 2500));
 		string output = Run (p, "tap shop", "wait 0.4", "tap main_kura2", "wait 0.4", "tap kura1", "tap kura1_yn", "wait 0.5",
-			"tap retun_kou", "wait 0.6", "tap s_modori");
+			"tap kou_ok", "wait 0.6", "tap retun2", "wait 0.6", "tap s_modori");
 		Assert.Contains ("[scene] shop_kurage2", output);
 		Assert.Equal (1500, p.Int ("score_point"));
 		Assert.EndsWith ("[scene] load\n", output);

@@ -45,8 +45,8 @@ public class TankTests
 	public void TappingACreatureGivesTenPoints ()
 	{
 		var p = Tank (("dis1_s", 1), ("dis1_1sui", 1), ("sui1_youryou", 1));
-		Play (p, "touch dis01_1");
-		Assert.Equal (10, p.Int ("score_point"));
+		Play (p, "touch dis01_1", "touch bg01(Clone)");
+		Assert.Equal (20, p.Int ("score_point"));
 	}
 
 	[Fact]
@@ -141,7 +141,8 @@ public class TankTests
 	public void TheFishNameIsRenamed ()
 	{
 		var p = Tank ();
-		string output = Play (p, "tap name_area", "type kura_name Pochi", "tap ok_name2", "show");
+		string output = Play (p, "type config x", "tap name_area", "type kura_name Pochi", "tap ok_name2", "show");
+		Assert.Contains ("[player] no input on config\n", output);
 		Assert.Contains ("k_name: Pochi\n", output);
 		Assert.Equal ("Pochi", p.Pref ("k_name1_1"));
 	}
@@ -202,9 +203,11 @@ public class TankTests
 	{
 		var p = Tank (("dis1_s", 1), ("dis1_1sui", 1), ("sui1_youryou", 1));
 		string output = Play (p, "tap config", "touch dis01_1", "tap retun", "wait 0.6", "touch dis01_1",
-			"tap config", "tap hint", "wait 0.4", "tap hint_panel/retun2", "wait 0.6", "tap config", "tap kansyou", "wait 0.6", "show");
+			"tap config", "tap hint", "wait 0.4", "tap hint_panel/retun2", "wait 0.6", "tap config", "tap kansyou", "wait 0.6", "show",
+			"tap next_m", "wait 0.4", "tap config", "tap hint");
 		Assert.InRange (p.Int ("score_point"), 10, 15);
 		Assert.DoesNotContain (Gone ("hint_panel/retun2"), output);
+		Assert.DoesNotContain (Gone ("hint"), output);
 		Assert.DoesNotContain ("score_point: ", output);
 		Assert.Contains ("manpuku: ", output);
 	}
