@@ -1663,9 +1663,9 @@ public class push_ui : MonoBehaviour {
     }
 
     /// <summary>
-    /// Deducts price points when the balance covers it (equal is allowed) and opens the bought
-    /// panel; otherwise nothing is deducted and the not-enough panel opens. No creature ownership
-    /// is recorded in this method.
+    /// Deducts price points when the balance covers it (equal is allowed), records creature syurui
+    /// (1 to 8, the book's creature) as one more owned card while under syuzoku_max, and opens the
+    /// bought panel; otherwise nothing is deducted and the not-enough panel opens.
     /// </summary>
     IEnumerator kurage_kounyu2(int price, int syurui)
     {
@@ -1682,6 +1682,47 @@ public class push_ui : MonoBehaviour {
 
             score.score_point = score.score_point - price;
             PlayerPrefs.SetInt("score_point", score.score_point);
+
+            if (syurui == 1 && score.dis1_s < score.syuzoku_max)
+            {
+                score.dis1_s = score.dis1_s + 1;
+                PlayerPrefs.SetInt("dis1_s", score.dis1_s);
+            }
+            else if (syurui == 2 && score.dis2_s < score.syuzoku_max)
+            {
+                score.dis2_s = score.dis2_s + 1;
+                PlayerPrefs.SetInt("dis2_s", score.dis2_s);
+            }
+            else if (syurui == 3 && score.dis3_s < score.syuzoku_max)
+            {
+                score.dis3_s = score.dis3_s + 1;
+                PlayerPrefs.SetInt("dis3_s", score.dis3_s);
+            }
+            else if (syurui == 4 && score.dis4_s < score.syuzoku_max)
+            {
+                score.dis4_s = score.dis4_s + 1;
+                PlayerPrefs.SetInt("dis4_s", score.dis4_s);
+            }
+            else if (syurui == 5 && score.dis5_s < score.syuzoku_max)
+            {
+                score.dis5_s = score.dis5_s + 1;
+                PlayerPrefs.SetInt("dis5_s", score.dis5_s);
+            }
+            else if (syurui == 6 && score.dis6_s < score.syuzoku_max)
+            {
+                score.dis6_s = score.dis6_s + 1;
+                PlayerPrefs.SetInt("dis6_s", score.dis6_s);
+            }
+            else if (syurui == 7 && score.dis7_s < score.syuzoku_max)
+            {
+                score.dis7_s = score.dis7_s + 1;
+                PlayerPrefs.SetInt("dis7_s", score.dis7_s);
+            }
+            else if (syurui == 8 && score.dis8_s < score.syuzoku_max)
+            {
+                score.dis8_s = score.dis8_s + 1;
+                PlayerPrefs.SetInt("dis8_s", score.dis8_s);
+            }
 
             open_s();
 

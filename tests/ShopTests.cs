@@ -92,12 +92,15 @@ public class ShopTests
 	[Fact]
 	public void ACreatureBoughtIsPaid ()
 	{
-		var p = Ready (("score_point", 2500));
+		var p = Ready (("score_point", 5000), ("dis1_s", 1));
 		string output = Run (p, "tap shop", "wait 0.4", "tap main_kura2", "wait 0.4", "tap kura1", "tap kura1_yn", "wait 0.5",
-			"tap kou_ok", "wait 0.6", "tap retun2", "wait 0.6", "tap s_modori");
+			"tap kou_ok", "wait 0.6", "tap retun2", "wait 0.6", "tap kura1", "tap kura2_yn", "wait 0.5", "tap kou_ok", "wait 0.6",
+			"tap retun2", "wait 0.6", "tap s_modori", "wait 1.2", "tap config", "tap kurage_i", "wait 0.5", "tap k_2", "wait 0.5", "tap k1_1_t");
 		Assert.Contains ("[scene] shop_kurage2", output);
-		Assert.Equal (1500, p.Int ("score_point"));
-		Assert.EndsWith ("[scene] load\n", output);
+		Assert.Equal (2000, p.Int ("score_point"));
+		Assert.Equal (2, p.Int ("dis1_s"));
+		Assert.Equal (1, p.Int ("dis2_s"));
+		Assert.Equal (1, p.Int ("dis2_1sui"));
 	}
 
 	// Rules the jobs rest on: a taken name saves nothing, too few points buy nothing.
