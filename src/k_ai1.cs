@@ -180,12 +180,15 @@ public class k_ai1 : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Cancels every pending wander and touch callback so none of them restarts movement after
-	/// death.
+	/// Cancels every pending wander, touch and drop-in callback so none of them restarts movement
+	/// after death.
 	/// </summary>
 	void shibou_mm(){ //死亡モード
 		moveon = false;
 		master_move = false;
+		f_move_on = false;
+		CancelInvoke ("suisou_ire2");
+		CancelInvoke ("suisou_ire3");
 		CancelInvoke ("f_move_off_f");
 		CancelInvoke ("tach_modo_end");
 		CancelInvoke ("k_move_f");
@@ -194,6 +197,8 @@ public class k_ai1 : MonoBehaviour {
 		k_move = 1;
 		rot_start = 0;
 		tru_col ();
+		StopCoroutine ("shibou_fc");
+		StopCoroutine ("shibou_jg");
 		StartCoroutine ("shibou_fc");
 		StartCoroutine ("shibou_jg");
 		// shibou must be 2 before the coroutines first check it after their waits, or they stop
@@ -254,7 +259,7 @@ public class k_ai1 : MonoBehaviour {
 			}else{
 				// Random.Range accepts reversed bounds, so this is x between -0.5 and 0.5.
 				ran_target_pos_x = Random.Range (0.5f , -0.5f);
-				ran_target_pos_y = Random.Range (4 , 3);//縦
+				ran_target_pos_y = Random.Range (4f , 3f);//縦
 				ran_target_pos_z = Random.Range (-8.9f, -10.3f);
 			}
 		} else {
@@ -291,6 +296,7 @@ public class k_ai1 : MonoBehaviour {
 			}
 		} else {
 			CancelInvoke ("k_move_m");
+			movemode = 0;
 			anim.SetBool("mot1",  true);
 			Invoke ("mot1_f", 0.1f);
 			ran_time = Random.Range (5f, 15f);

@@ -81,6 +81,7 @@ public class koorogi : MonoBehaviour {
 
 		master_move = true;
 
+		StopCoroutine("move_modo");
 		StartCoroutine("move_modo",0f);
 
 	}

@@ -33,19 +33,51 @@ public class SlipTests
 		Assert.Equal (new[] { "ry1_y" }, output.Split ('\n').Where (l => l.StartsWith ("[player]")).Select (l => l.Split (' ').Last ()));
 	}
 
-	// The jellyfish colour is an animator state, which the player does not print: this runs the engine here.
+	// The engine here, for what the player does not print; its tests share the one score object, as the title keeps it.
+	static score Score ()
+	{
+		if (GameObject.Find ("score") == null) {
+			Environment.SetEnvironmentVariable ("PLAYERPREFS", Path.Combine (Directory.CreateTempSubdirectory ().FullName, "prefs.txt"));
+			GameObject s = new GameObject ("score");
+			s.AddComponent<Assets.SimpleAndroidNotifications.NotificationExample> ();
+			s.AddComponent<score> ();
+			Engine.Frame ();
+		}
+		return GameObject.Find ("score").GetComponent<score> ();
+	}
+
+	// The jellyfish colour is an animator state.
 	[Fact]
 	public void TheJellyfishColourFollowsTheShownTanksBackground ()
 	{
-		Environment.SetEnvironmentVariable ("PLAYERPREFS", Path.Combine (Directory.CreateTempSubdirectory ().FullName, "prefs.txt"));
-		GameObject s = new GameObject ("score");
-		s.AddComponent<Assets.SimpleAndroidNotifications.NotificationExample> ();
-		s.AddComponent<score> ().suisou_f = 2;
+		Score ().suisou_f = 2;
 		PlayerPrefs.SetInt ("sui2_bg", 3);
 		GameObject k = new GameObject ("kurage");
 		Animator anim = k.AddComponent<Animator> ();
 		k.AddComponent<kurage_col> ();
 		Engine.Frame ();
 		Assert.Equal ("kura_c4", anim.state);
+	}
+
+	// A creature dropped into a starving tank dies at once and stays in its death drift after the drop-in's steps.
+	[Fact]
+	public void ACreatureDroppedWhileStarvingStaysDead ()
+	{
+		Score ().manpuku_dosu = 5;
+		if (GameObject.Find ("Main Camera") == null) new GameObject ("Main Camera").AddComponent<haichi> ().enabled = false;
+		Engine.tags.Add ("Player");
+		GameObject g = new GameObject ("k_01") { tag = "Player" };
+		Rigidbody rb = g.AddComponent<Rigidbody> ();
+		g.AddComponent<Animator> ();
+		g.AddComponent<SphereCollider> ();
+		k_ai1 fish = g.AddComponent<k_ai1> ();
+		fish.start_eff = new GameObject ("start_eff");
+		fish.suisou_ire ();
+		for (int i = 0; i < 225; i++) Engine.Frame ();
+		Assert.Equal (2, fish.shibou);
+		Assert.Equal (1, fish.k_move);
+		Assert.Equal (0, rb.velocity.x);
+		UnityEngine.Object.Destroy (g);
+		Engine.Frame ();
 	}
 }
