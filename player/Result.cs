@@ -47,7 +47,9 @@ static partial class Scenes
 		GameObject se = Se ("open_se");
 		GameObject rank_w = Panel ("rank_w");
 		UIInput input = RankWInput (rank_w);
-		Button<name_p> ("ok_name_r", rank_w, p => { p.oya = rank_w; p.self_name = r.self_name; p.UIInput = input; p.botton_se = se; p.open_se = se; });
+		GameObject cansel_w = Panel ("cansel_w", rank_w);
+		Button<name_p2> ("ok_name2", cansel_w, p => { p.oya = cansel_w; p.open_se = se; });
+		Button<name_p> ("ok_name_r", rank_w, p => { p.oya = rank_w; p.self_name = r.self_name; p.UIInput = input; p.cansel_w = cansel_w; p.botton_se = se; p.open_se = se; });
 		Button<push_ui> ("ok_play", rank_w, p => { p.rank_w = rank_w; p.open_se = se; });
 		Button<push_ui> ("n_botton", null, p => p.rank_w = rank_w);
 		Button<push_ui> ("s_modori", null, p => p.open_se = se);

@@ -68,8 +68,8 @@ public class name_p : MonoBehaviour
     }
 
     /// <summary>
-    /// Registers a name only if no "Score" record already has it. On a query error nothing happens
-    /// and n_f stays 2.
+    /// Registers a name only if no "Score" record already has it, and keeps it locally only once
+    /// the record is saved. On a query or save error n_f goes back to 1, so OK answers again.
     /// </summary>
     public void save(string name)
     {
@@ -93,21 +93,32 @@ public class name_p : MonoBehaviour
                     obj["score"] = score.b_score;
 
                     //データストアへの保存
-                    obj.SaveAsync();
+                    obj.SaveAsync((NCMBException se) =>
+                    {
+                        if (se == null)
+                        {
+                            score.n_f = 0;
+                            score.name = UIInput.label.text;
+                            PlayerPrefs.SetString("name", UIInput.label.text);
 
-                    // Local state and PlayerPrefs are set without waiting for the save result.
-                    score.n_f = 0;
-                    score.name = UIInput.label.text;
-                    PlayerPrefs.SetString("name", UIInput.label.text);
-
-                    score.name_f = 1;
-                    PlayerPrefs.SetInt("name_f", score.name_f);
-                    FadeManager.Instance.LoadLevel("ranking", 0.3f);
+                            score.name_f = 1;
+                            PlayerPrefs.SetInt("name_f", score.name_f);
+                            FadeManager.Instance.LoadLevel("ranking", 0.3f);
+                        }
+                        else
+                        {
+                            score.n_f = 1;
+                        }
+                    });
                 }
                 else
                 {
                     cansel_w.SetActive(true);
                 }
+            }
+            else
+            {
+                score.n_f = 1;
             }
 
         });
@@ -117,45 +128,70 @@ public class name_p : MonoBehaviour
 
 
     /// <summary>
-    /// Renames every "Score" record whose name equals previousName. If none match, or the query
-    /// fails, n_f stays 2.
+    /// Renames every "Score" record whose name equals previousName, once no record has newName; a
+    /// taken name shows the cancel window, as in save. If none match, or a query fails, n_f goes
+    /// back to 1, so OK answers again.
     /// </summary>
     public void renamePlayerName(string previousName, string newName)
     {
-        // Get the existing player name  
-        // クラス名「Score」のNCMBObjectをNCMBQueryを生成
-        NCMBQuery<NCMBObject> query = new NCMBQuery<NCMBObject>("Score");
-
-        // Create query  
-        query.WhereEqualTo("name", previousName);
-
-        //検索を行う
-        query.FindAsync((List<NCMBObject> objList, NCMBException e) =>
+        NCMBQuery<NCMBObject> taken = new NCMBQuery<NCMBObject>("Score");
+        taken.WhereEqualTo("name", newName);
+        taken.CountAsync((int count, NCMBException ce) =>
         {
-            if (e == null)
+            if (ce != null)
             {
-                // Get the object and modify it 
-                if (objList.Count > 0)
+                score.n_f = 1;
+            }
+            else if (count != 0)
+            {
+                cansel_w.SetActive(true);
+            }
+            else
+            {
+                // Get the existing player name  
+                // クラス名「Score」のNCMBObjectをNCMBQueryを生成
+                NCMBQuery<NCMBObject> query = new NCMBQuery<NCMBObject>("Score");
+
+                // Create query  
+                query.WhereEqualTo("name", previousName);
+
+                //検索を行う
+                query.FindAsync((List<NCMBObject> objList, NCMBException e) =>
                 {
-                    for (int i = 0; i < objList.Count; i++)
+                    if (e == null)
                     {
-                        objList[i]["name"] = newName;
-                        objList[i].SaveAsync();
+                        // Get the object and modify it 
+                        if (objList.Count > 0)
+                        {
+                            for (int i = 0; i < objList.Count; i++)
+                            {
+                                objList[i]["name"] = newName;
+                                objList[i].SaveAsync();
 
-                        // These steps run once per matching record, so with duplicates the close
-                        // animation and Invoke repeat.
-                        self_name.text = newName;
-                        score.name = UIInput.label.text;
-                        PlayerPrefs.SetString("name", UIInput.label.text);
-                        score.n_f = 0;
+                                // These steps run once per matching record, so with duplicates the close
+                                // animation and Invoke repeat.
+                                self_name.text = newName;
+                                score.name = UIInput.label.text;
+                                PlayerPrefs.SetString("name", UIInput.label.text);
+                                score.n_f = 0;
 
-                        Animator anim = oya.GetComponent<Animator>();
-                        anim.Play("close");
-                        // The one second delay lets the "close" animation play before the panel is
-                        // hidden.
-                        Invoke("keshi", 1f);
+                                Animator anim = oya.GetComponent<Animator>();
+                                anim.Play("close");
+                                // The one second delay lets the "close" animation play before the panel is
+                                // hidden.
+                                Invoke("keshi", 1f);
+                            }
+                        }
+                        else
+                        {
+                            score.n_f = 1;
+                        }
                     }
-                }
+                    else
+                    {
+                        score.n_f = 1;
+                    }
+                });
             }
         });
 

@@ -67,7 +67,9 @@ public class ShopTests
 	public void RenameGivesTheOwnRowsTheNewName ()
 	{
 		var p = Ready (("b_score", 30), ("name_f", 1), ("name", "bob"));
-		string output = Run (p, "tap ranking", "wait 0.4", "tap n_botton", "wait 0.1", "type rank_w robert", "tap ok_name_r", "wait 0.1", "show");
+		string output = Run (p, "tap ranking", "wait 0.4", "tap n_botton", "wait 0.1", "type rank_w carol", "tap ok_name_r", "wait 0.1",
+			"tap ok_name2", "type rank_w robert", "tap ok_name_r", "wait 0.1", "show");
+		Assert.Equal (1, Store (p).Split ("\"name\":\"carol\"").Length - 1);
 		Assert.Contains ("self_name: robert", output);
 		Assert.Contains ("\"name\":\"robert\",\"score\":30", Store (p));
 		Assert.DoesNotContain ("\"name\":\"bob\"", Store (p));
@@ -103,7 +105,7 @@ public class ShopTests
 		Assert.Equal (1, p.Int ("dis2_1sui"));
 	}
 
-	// Rules the jobs rest on: a taken name saves nothing, too few points buy nothing.
+	// Rules the jobs rest on: a taken name or a failed save saves nothing, too few points buy nothing.
 	[Fact]
 	public void ATakenNameShowsTheCancelWindowAndSavesNothing ()
 	{
@@ -113,6 +115,19 @@ public class ShopTests
 		Assert.Equal (1, Store (p).Split ("\"name\":\"bob\"").Length - 1);
 		Assert.Equal ("zed", p.Pref ("name"));
 		Assert.Contains ("[scene] ranking", output);
+	}
+
+	// The store refuses the write (here a folder stands where its file goes): nothing is registered.
+	[Fact]
+	public void AFailedSaveRegistersNothing ()
+	{
+		var p = Ready (("b_score", 42));
+		File.Delete (p.storeFile);
+		Directory.CreateDirectory (p.storeFile);
+		string output = Run (p, "tap ranking", "wait 0.1", "type rank_w zed", "tap ok_name", "wait 0.4");
+		Assert.DoesNotContain ("[scene] ranking", output);
+		Assert.Null (p.Pref ("name"));
+		Assert.Equal (0, p.Int ("name_f"));
 	}
 
 	[Fact]

@@ -80,4 +80,32 @@ public class SlipTests
 		UnityEngine.Object.Destroy (g);
 		Engine.Frame ();
 	}
+
+	// A name request that finds no row of the player's, or that the store can't answer, lets OK answer again.
+	[Fact]
+	public void AFailedNameRequestLetsOkAnswerAgain ()
+	{
+		string store = Path.Combine (Directory.CreateTempSubdirectory ().FullName, "ncmb.txt");
+		Environment.SetEnvironmentVariable ("NCMB_STORE", store);
+		score s = Score ();
+		GameObject se = new GameObject ("se");
+		GameObject g = new GameObject ("ok_name_r");
+		name_p ok = g.AddComponent<name_p> ();
+		ok.open_se = ok.botton_se = se;
+		ok.UIInput = new GameObject ("name_input").AddComponent<UIInput> ();
+		ok.UIInput.label = ok.UIInput.gameObject.AddComponent<UILabel> ();
+		ok.UIInput.label.text = "zed";
+		Engine.Frame ();
+		s.n_f = 1;
+		g.SendMessage ("OnClick");
+		for (int i = 0; i < 5; i++) Engine.Frame ();
+		Assert.Equal (1, s.n_f);
+		File.WriteAllText (store, "no row\n");
+		g.name = "ok_name";
+		g.SendMessage ("OnClick");
+		for (int i = 0; i < 5; i++) Engine.Frame ();
+		Assert.Equal (1, s.n_f);
+		UnityEngine.Object.Destroy (g);
+		Engine.Frame ();
+	}
 }
