@@ -196,6 +196,7 @@ public class ryoushi_m : MonoBehaviour
 			ryoushi_kazu.text = score.kazu_ryoushi.ToString ();
 			ryoushi_max.text = score.max_ryoushi.ToString ();
 
+			ryoushi_kazu2.text = score.kazu_ryoushi.ToString ();
 			ryoushi_max2.text = score.max_ryoushi.ToString ();
 
 			//ストップさせるためだけ
@@ -428,7 +429,8 @@ public class ryoushi_m : MonoBehaviour
 		//リロード
 		public void ryou_kazu(){
 
-			// Refreshes only the second count label. ryoushi_kazu is set once in Start.
+			// Refreshes both count labels.
+			ryoushi_kazu.text = score.kazu_ryoushi.ToString();
 			ryoushi_kazu2.text = score.kazu_ryoushi.ToString();
 
 		}
@@ -466,24 +468,24 @@ public class ryoushi_m : MonoBehaviour
 			
 				uri_f = 2;
 			
-				// The price band is picked per 100 of the drawn value, while the card itself is
-				// picked per 20. For example, 250 gives card 13 at price dis_nedan3. Values above
-				// 800 or below 0 earn nothing.
-				if(get_syurui >= 0 && get_syurui <= 100){
+				// The price band is the card's row: 80 of the drawn value a row, and 60 for rows 7
+				// and 8, while the card itself is picked per 20. For example, 250 gives card 13 of
+				// row 4 at price dis_nedan4. Values above 600 or below 0 earn nothing.
+				if(get_syurui >= 0 && get_syurui <= 80){
 					uru_nedan = score.dis_nedan1;
-				}else if(get_syurui > 100 && get_syurui <= 200){
+				}else if(get_syurui > 80 && get_syurui <= 160){
 					uru_nedan = score.dis_nedan2;
-				}else if(get_syurui > 200 && get_syurui <= 300){
+				}else if(get_syurui > 160 && get_syurui <= 240){
 					uru_nedan = score.dis_nedan3;
-				}else if(get_syurui > 300 && get_syurui <= 400){
+				}else if(get_syurui > 240 && get_syurui <= 320){
 					uru_nedan = score.dis_nedan4;
-				}else if(get_syurui > 400 && get_syurui <= 500){
+				}else if(get_syurui > 320 && get_syurui <= 400){
 					uru_nedan = score.dis_nedan5;
-				}else if(get_syurui > 500 && get_syurui <= 600){
+				}else if(get_syurui > 400 && get_syurui <= 480){
 					uru_nedan = score.dis_nedan6;
-				}else if(get_syurui > 600 && get_syurui <= 700){
+				}else if(get_syurui > 480 && get_syurui <= 540){
 					uru_nedan = score.dis_nedan7;
-				}else if(get_syurui > 700 && get_syurui <= 800){
+				}else if(get_syurui > 540 && get_syurui <= 600){
 					uru_nedan = score.dis_nedan8;
 					}
 				
@@ -496,21 +498,21 @@ public class ryoushi_m : MonoBehaviour
 				
 				uri_f2 = 2;
 				
-				if(get_syurui2 >= 0 && get_syurui2 <= 100){
+				if(get_syurui2 >= 0 && get_syurui2 <= 80){
 					uru_nedan = uru_nedan + score.dis_nedan1;
-				}else if(get_syurui2 > 100 && get_syurui2 <= 200){
+				}else if(get_syurui2 > 80 && get_syurui2 <= 160){
 					uru_nedan = uru_nedan + score.dis_nedan2;
-				}else if(get_syurui2 > 200 && get_syurui2 <= 300){
+				}else if(get_syurui2 > 160 && get_syurui2 <= 240){
 					uru_nedan = uru_nedan + score.dis_nedan3;
-				}else if(get_syurui2 > 300 && get_syurui2 <= 400){
+				}else if(get_syurui2 > 240 && get_syurui2 <= 320){
 					uru_nedan = uru_nedan + score.dis_nedan4;
-				}else if(get_syurui2 > 400 && get_syurui2 <= 500){
+				}else if(get_syurui2 > 320 && get_syurui2 <= 400){
 					uru_nedan = uru_nedan + score.dis_nedan5;
-				}else if(get_syurui2 > 500 && get_syurui2 <= 600){
+				}else if(get_syurui2 > 400 && get_syurui2 <= 480){
 					uru_nedan = uru_nedan + score.dis_nedan6;
-				}else if(get_syurui2 > 600 && get_syurui2 <= 700){
+				}else if(get_syurui2 > 480 && get_syurui2 <= 540){
 					uru_nedan = uru_nedan + score.dis_nedan7;
-				}else if(get_syurui2 > 700 && get_syurui2 <= 800){
+				}else if(get_syurui2 > 540 && get_syurui2 <= 600){
 					uru_nedan = uru_nedan + score.dis_nedan8;
 				}
 				

@@ -730,8 +730,8 @@ public class score : SingletonMonoBehaviour<score> {
 
 		max_ryoushi = 3;
 
-		// This keeps only the component alive across scenes; the GameObject itself is kept after
-		// the singleton check below.
+		// This keeps the component's whole GameObject alive across scenes, a duplicate's too, so
+		// the singleton check below destroys a duplicate's GameObject.
 		DontDestroyOnLoad(this);
 
 		// GetInt returns 0 for a missing key, so a fresh install or cleared prefs takes the
@@ -1378,9 +1378,8 @@ public class score : SingletonMonoBehaviour<score> {
 		// first launch, writes PlayerPrefs before it removes itself.
 		if( this != SingletonMonoBehaviour<score>.Instance )
 		{
-			// Only this component is destroyed, not its GameObject, so other components on a
-			// duplicate object remain.
-			Destroy(this);
+			// The whole duplicate object goes, with its other components.
+			Destroy(gameObject);
 			return;
 		}
 		

@@ -58,28 +58,28 @@ public class ui_col : MonoBehaviour
     }
 
     /// <summary>
-    /// Touches the same labels in the same order as change_h. A label added to one method must be
-    /// added to the other to keep the two sets matched.
+    /// Touches the same labels in the same order as change_h, in opaque black. A label added to
+    /// one method must be added to the other to keep the two sets matched.
     /// </summary>
     public void change_b()
     {
-        point_j.color = new Color(float.NaN, float.NaN, float.NaN);
-        point_e.color = new Color(float.NaN, float.NaN, float.NaN);
-        manpuku.color = new Color(float.NaN, float.NaN, float.NaN);
-        manpuku_p.color = new Color(float.NaN, float.NaN, float.NaN);
-        manpuku_e.color = new Color(float.NaN, float.NaN, float.NaN);
-        manpuku_j.color = new Color(float.NaN, float.NaN, float.NaN);
-        taicho.color = new Color(float.NaN, float.NaN, float.NaN);
-        taicho_p.color = new Color(float.NaN, float.NaN, float.NaN);
-        taicho_e.color = new Color(float.NaN, float.NaN, float.NaN);
-        taicho_j.color = new Color(float.NaN, float.NaN, float.NaN);
-        g_sui.color = new Color(float.NaN, float.NaN, float.NaN);
-        shiiku_t.color = new Color(float.NaN, float.NaN, float.NaN);
-        shiiku_e.color = new Color(float.NaN, float.NaN, float.NaN);
-        shiiku_e2.color = new Color(float.NaN, float.NaN, float.NaN);
-        shiiku_m.color = new Color(float.NaN, float.NaN, float.NaN);
-        shiku_.color = new Color(float.NaN, float.NaN, float.NaN);
-        point.color = new Color(float.NaN, float.NaN, float.NaN);
-        shiku_jp.color = new Color(float.NaN, float.NaN, float.NaN);
+        point_j.color = new Color(0, 0, 0);
+        point_e.color = new Color(0, 0, 0);
+        manpuku.color = new Color(0, 0, 0);
+        manpuku_p.color = new Color(0, 0, 0);
+        manpuku_e.color = new Color(0, 0, 0);
+        manpuku_j.color = new Color(0, 0, 0);
+        taicho.color = new Color(0, 0, 0);
+        taicho_p.color = new Color(0, 0, 0);
+        taicho_e.color = new Color(0, 0, 0);
+        taicho_j.color = new Color(0, 0, 0);
+        g_sui.color = new Color(0, 0, 0);
+        shiiku_t.color = new Color(0, 0, 0);
+        shiiku_e.color = new Color(0, 0, 0);
+        shiiku_e2.color = new Color(0, 0, 0);
+        shiiku_m.color = new Color(0, 0, 0);
+        shiku_.color = new Color(0, 0, 0);
+        point.color = new Color(0, 0, 0);
+        shiku_jp.color = new Color(0, 0, 0);
     }
 }
