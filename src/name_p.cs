@@ -129,8 +129,9 @@ public class name_p : MonoBehaviour
 
     /// <summary>
     /// Renames every "Score" record whose name equals previousName, once no record has newName; a
-    /// taken name shows the cancel window, as in save. If none match, or a query fails, n_f goes
-    /// back to 1, so OK answers again.
+    /// taken name shows the cancel window, as in save. The new name is kept locally only once a
+    /// record is saved. If none match, or a query or save fails, n_f goes back to 1, so OK answers
+    /// again.
     /// </summary>
     public void renamePlayerName(string previousName, string newName)
     {
@@ -166,20 +167,28 @@ public class name_p : MonoBehaviour
                             for (int i = 0; i < objList.Count; i++)
                             {
                                 objList[i]["name"] = newName;
-                                objList[i].SaveAsync();
+                                objList[i].SaveAsync((NCMBException se) =>
+                                {
+                                    if (se == null)
+                                    {
+                                        // These steps run once per record saved, so with duplicates the
+                                        // close animation and Invoke repeat.
+                                        self_name.text = newName;
+                                        score.name = UIInput.label.text;
+                                        PlayerPrefs.SetString("name", UIInput.label.text);
+                                        score.n_f = 0;
 
-                                // These steps run once per matching record, so with duplicates the close
-                                // animation and Invoke repeat.
-                                self_name.text = newName;
-                                score.name = UIInput.label.text;
-                                PlayerPrefs.SetString("name", UIInput.label.text);
-                                score.n_f = 0;
-
-                                Animator anim = oya.GetComponent<Animator>();
-                                anim.Play("close");
-                                // The one second delay lets the "close" animation play before the panel is
-                                // hidden.
-                                Invoke("keshi", 1f);
+                                        Animator anim = oya.GetComponent<Animator>();
+                                        anim.Play("close");
+                                        // The one second delay lets the "close" animation play before the
+                                        // panel is hidden.
+                                        Invoke("keshi", 1f);
+                                    }
+                                    else
+                                    {
+                                        score.n_f = 1;
+                                    }
+                                });
                             }
                         }
                         else
