@@ -43,7 +43,7 @@ public class bgm_no : MonoBehaviour {
 			foreach (GameObject s in GameObject.FindGameObjectsWithTag ("bgm")) {
 				Destroy (s);
 			}
-			bgm_i = (GameObject)Instantiate (bgm1);
+			bgm_i = Instantiate (bgm1);
 			bgm1s.SetActive (true);
 			bgm2s.SetActive (false);
 			bgm3s.SetActive (false);
@@ -57,7 +57,7 @@ public class bgm_no : MonoBehaviour {
 			foreach (GameObject s in GameObject.FindGameObjectsWithTag ("bgm")) {
 				Destroy (s);
 			}
-			bgm_i = (GameObject)Instantiate (bgm2);
+			bgm_i = Instantiate (bgm2);
 			bgm1s.SetActive (false);
 			bgm2s.SetActive (true);
 			bgm3s.SetActive (false);
@@ -71,7 +71,7 @@ public class bgm_no : MonoBehaviour {
 			foreach (GameObject s in GameObject.FindGameObjectsWithTag ("bgm")) {
 				Destroy (s);
 			}
-			bgm_i = (GameObject)Instantiate (bgm3);
+			bgm_i = Instantiate (bgm3);
 			bgm1s.SetActive (false);
 			bgm2s.SetActive (false);
 			bgm3s.SetActive (true);
@@ -85,7 +85,7 @@ public class bgm_no : MonoBehaviour {
 			foreach (GameObject s in GameObject.FindGameObjectsWithTag ("bgm")) {
 				Destroy (s);
 			}
-			bgm_i = (GameObject)Instantiate (bgm4);
+			bgm_i = Instantiate (bgm4);
 			bgm1s.SetActive (false);
 			bgm2s.SetActive (false);
 			bgm3s.SetActive (false);
@@ -99,7 +99,7 @@ public class bgm_no : MonoBehaviour {
 			foreach (GameObject s in GameObject.FindGameObjectsWithTag ("bgm")) {
 				Destroy (s);
 			}
-			bgm_i = (GameObject)Instantiate (bgm5);
+			bgm_i = Instantiate (bgm5);
 			bgm1s.SetActive (false);
 			bgm2s.SetActive (false);
 			bgm3s.SetActive (false);
@@ -113,7 +113,7 @@ public class bgm_no : MonoBehaviour {
 			foreach (GameObject s in GameObject.FindGameObjectsWithTag ("bgm")) {
 				Destroy (s);
 			}
-			bgm_i = (GameObject)Instantiate (bgm6);
+			bgm_i = Instantiate (bgm6);
 			bgm1s.SetActive (false);
 			bgm2s.SetActive (false);
 			bgm3s.SetActive (false);
@@ -127,7 +127,7 @@ public class bgm_no : MonoBehaviour {
 			foreach (GameObject s in GameObject.FindGameObjectsWithTag ("bgm")) {
 				Destroy (s);
 			}
-			bgm_i = (GameObject)Instantiate (bgm7);
+			bgm_i = Instantiate (bgm7);
 			bgm1s.SetActive (false);
 			bgm2s.SetActive (false);
 			bgm3s.SetActive (false);
@@ -141,7 +141,7 @@ public class bgm_no : MonoBehaviour {
 			foreach (GameObject s in GameObject.FindGameObjectsWithTag ("bgm")) {
 				Destroy (s);
 			}
-			bgm_i = (GameObject)Instantiate (bgm8);
+			bgm_i = Instantiate (bgm8);
 			bgm1s.SetActive (false);
 			bgm2s.SetActive (false);
 			bgm3s.SetActive (false);

@@ -29,12 +29,12 @@ public class name_p : MonoBehaviour
 
     void botton_s()
     {
-        se_i = Instantiate(botton_se) as GameObject;
+        se_i = Instantiate(botton_se);
     }
 
     void open_s()
     {
-        se_i = Instantiate(open_se) as GameObject;
+        se_i = Instantiate(open_se);
     }
 
 

@@ -19,7 +19,7 @@ public class name_p2 : MonoBehaviour
 
     void open_s()
     {
-        se_i = Instantiate(open_se) as GameObject;
+        se_i = Instantiate(open_se);
     }
 
 

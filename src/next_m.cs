@@ -21,7 +21,7 @@ public class next_m : MonoBehaviour
 
     void open_s()
     {
-        se_i = Instantiate(open_se) as GameObject;
+        se_i = Instantiate(open_se);
     }
 
 

@@ -92,17 +92,17 @@ public class push_ui : MonoBehaviour {
     /// </summary>
     void open_s()
     {
-        se_i = Instantiate(open_se) as GameObject;
+        se_i = Instantiate(open_se);
 
     }
     void close_s()
     {
-        se_i = Instantiate(close_se) as GameObject;
+        se_i = Instantiate(close_se);
 
     }
     void water_s()
     {
-        se_i = Instantiate(water_se) as GameObject;
+        se_i = Instantiate(water_se);
 
     }
     // Update is called once per frame

@@ -51,12 +51,12 @@ public partial class push_ui3 : MonoBehaviour
 	private void open_s()
 	{
 		// Each call spawns a new instance and se_i keeps only the latest one.
-		se_i = (GameObject) Instantiate (open_se);
+		se_i = Instantiate (open_se);
 	}
 	
 	private void close_s()
 	{
-		se_i = (GameObject) Instantiate (close_se);
+		se_i = Instantiate (close_se);
 	}
 
 	private void dasu(string k_name)

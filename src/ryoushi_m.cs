@@ -1316,101 +1316,101 @@ public class ryoushi_m : MonoBehaviour
 		//ここで判別
 		if(syurui == 1){
 			//1
-			ryo_i = Instantiate(ryo1_1) as GameObject;
+			ryo_i = Instantiate(ryo1_1);
 				// 1 marks the kind as held. pos_k respawns only kinds marked 2, so a kind still at
 				// 1 is not recreated on the next Start.
 				score.ryo_h1_1 = 1;
 
 			}else if(syurui == 2){
-				ryo_i = Instantiate(ryo1_2) as GameObject;
+				ryo_i = Instantiate(ryo1_2);
 				score.ryo_h1_2 = 1;
 
 			}else if(syurui == 3){
-				ryo_i = Instantiate(ryo1_3) as GameObject;
+				ryo_i = Instantiate(ryo1_3);
 				score.ryo_h1_3 = 1;
 
 			}else if(syurui == 4){
-				ryo_i = Instantiate(ryo2_1) as GameObject;
+				ryo_i = Instantiate(ryo2_1);
 				score.ryo_h2_1 = 1;
 
 			}else if(syurui == 5){
-				ryo_i = Instantiate(ryo2_2) as GameObject;
+				ryo_i = Instantiate(ryo2_2);
 				score.ryo_h2_2 = 1;
 
 			}else if(syurui == 6){
-				ryo_i = Instantiate(ryo2_3) as GameObject;
+				ryo_i = Instantiate(ryo2_3);
 				score.ryo_h2_3 = 1;
 
 			}else if(syurui == 7){
-				ryo_i = Instantiate(ryo3_1) as GameObject;
+				ryo_i = Instantiate(ryo3_1);
 				score.ryo_h3_1 = 1;
 
 			}else if(syurui == 8){
-				ryo_i = Instantiate(ryo3_2) as GameObject;
+				ryo_i = Instantiate(ryo3_2);
 				score.ryo_h3_2 = 1;
 
 			}else if(syurui == 9){
-				ryo_i = Instantiate(ryo3_3) as GameObject;
+				ryo_i = Instantiate(ryo3_3);
 				score.ryo_h3_3 = 1;
 
 			}else if(syurui == 10){
-				ryo_i = Instantiate(ryo4_1) as GameObject;
+				ryo_i = Instantiate(ryo4_1);
 				score.ryo_h4_1 = 1;
 
 			}else if(syurui == 11){
-				ryo_i = Instantiate(ryo4_2) as GameObject;
+				ryo_i = Instantiate(ryo4_2);
 				score.ryo_h4_2 = 1;
 
 			}else if(syurui == 12){
-				ryo_i = Instantiate(ryo4_3) as GameObject;
+				ryo_i = Instantiate(ryo4_3);
 				score.ryo_h4_3 = 1;
 
 			}else if(syurui == 13){
-				ryo_i = Instantiate(ryo5_1) as GameObject;
+				ryo_i = Instantiate(ryo5_1);
 				score.ryo_h5_1 = 1;
 
 			}else if(syurui == 14){
-				ryo_i = Instantiate(ryo5_2) as GameObject;
+				ryo_i = Instantiate(ryo5_2);
 				score.ryo_h5_2 = 1;
 
 			}else if(syurui == 15){
-				ryo_i = Instantiate(ryo5_3) as GameObject;
+				ryo_i = Instantiate(ryo5_3);
 				score.ryo_h5_3 = 1;
 
 			}else if(syurui == 16){
-				ryo_i = Instantiate(ryo6_1) as GameObject;
+				ryo_i = Instantiate(ryo6_1);
 				score.ryo_h6_1 = 1;
 
 			}else if(syurui == 17){
-				ryo_i = Instantiate(ryo6_2) as GameObject;
+				ryo_i = Instantiate(ryo6_2);
 				score.ryo_h6_2 = 1;
 
 			}else if(syurui == 18){
-				ryo_i = Instantiate(ryo6_3) as GameObject;
+				ryo_i = Instantiate(ryo6_3);
 				score.ryo_h6_3 = 1;
 
 			}else if(syurui == 19){
-				ryo_i = Instantiate(ryo7_1) as GameObject;
+				ryo_i = Instantiate(ryo7_1);
 				score.ryo_h7_1 = 1;
 
 			}else if(syurui == 20){
-				ryo_i = Instantiate(ryo7_2) as GameObject;
+				ryo_i = Instantiate(ryo7_2);
 				score.ryo_h7_2 = 1;
 
 			}else if(syurui == 21){
-				ryo_i = Instantiate(ryo7_3) as GameObject;
+				ryo_i = Instantiate(ryo7_3);
 				score.ryo_h7_3 = 1;
 
 			}else if(syurui == 22){
-				ryo_i = Instantiate(ryo8_1) as GameObject;
+				ryo_i = Instantiate(ryo8_1);
 				score.ryo_h8_1 = 1;
 
 			}else if(syurui == 23){
-				ryo_i = Instantiate(ryo8_2) as GameObject;
+				ryo_i = Instantiate(ryo8_2);
 				score.ryo_h8_2 = 1;
 
 			}else if(syurui == 24){
-				ryo_i = Instantiate(ryo8_3) as GameObject;
+				ryo_i = Instantiate(ryo8_3);
 				score.ryo_h8_3 = 1;
 			}
 
@@ -1435,145 +1435,145 @@ public class ryoushi_m : MonoBehaviour
 		if (score.ryo_h1_1 == 2) {
 						// The respawn keeps the prefab's own position, since no random placement
 						// is applied here.
-						ryo_i = Instantiate (ryo1_1) as GameObject;
+						ryo_i = Instantiate (ryo1_1);
 			ryousi r1_1 = ryo_i.GetComponent<ryousi>();
 			r1_1.no_rigid();
 			}
 
 		if (score.ryo_h1_2 == 2) {
-			ryo_i = Instantiate (ryo1_2) as GameObject;
+			ryo_i = Instantiate (ryo1_2);
 			ryousi r1_2 = ryo_i.GetComponent<ryousi>();
 			r1_2.no_rigid();
 			}
 		
 		if (score.ryo_h1_3 == 2) {
-			ryo_i = Instantiate (ryo1_3) as GameObject;
+			ryo_i = Instantiate (ryo1_3);
 			ryousi r1_3 = ryo_i.GetComponent<ryousi>();
 			r1_3.no_rigid();
 			}
 		
 			if (score.ryo_h2_1 == 2) {
-			ryo_i = Instantiate (ryo2_1) as GameObject;
+			ryo_i = Instantiate (ryo2_1);
 			ryousi r2_1 = ryo_i.GetComponent<ryousi>();
 			r2_1.no_rigid();
 		}
 		
 			if (score.ryo_h2_2 == 2) {
-			ryo_i = Instantiate (ryo2_2) as GameObject;
+			ryo_i = Instantiate (ryo2_2);
 			ryousi r2_2 = ryo_i.GetComponent<ryousi>();
 			r2_2.no_rigid();
 		}
 		
 			if (score.ryo_h2_3 == 2) {
-			ryo_i = Instantiate (ryo2_3) as GameObject;
+			ryo_i = Instantiate (ryo2_3);
 			ryousi r2_3 = ryo_i.GetComponent<ryousi>();
 			r2_3.no_rigid();
 		}
 
 			if (score.ryo_h3_1 == 2) {
-				ryo_i = Instantiate (ryo3_1) as GameObject;
+				ryo_i = Instantiate (ryo3_1);
 				ryousi r3_1 = ryo_i.GetComponent<ryousi>();
 				r3_1.no_rigid();
 			}
 			
 			if (score.ryo_h3_2 == 2) {
-				ryo_i = Instantiate (ryo3_2) as GameObject;
+				ryo_i = Instantiate (ryo3_2);
 				ryousi r3_2 = ryo_i.GetComponent<ryousi>();
 				r3_2.no_rigid();
 			}
 			
 			if (score.ryo_h3_3 == 2) {
-				ryo_i = Instantiate (ryo3_3) as GameObject;
+				ryo_i = Instantiate (ryo3_3);
 				ryousi r3_3 = ryo_i.GetComponent<ryousi>();
 				r3_3.no_rigid();
 			}
 		
 		if (score.ryo_h4_1 == 2) {
-			ryo_i = Instantiate (ryo4_1) as GameObject;
+			ryo_i = Instantiate (ryo4_1);
 			ryousi r4_1 = ryo_i.GetComponent<ryousi>();
 			r4_1.no_rigid();
 		}
 		
 		if (score.ryo_h4_2 == 2) {
-			ryo_i = Instantiate (ryo4_2) as GameObject;
+			ryo_i = Instantiate (ryo4_2);
 			ryousi r4_2 = ryo_i.GetComponent<ryousi>();
 			r4_2.no_rigid();
 		}
 		
 		if (score.ryo_h4_3 == 2) {
-			ryo_i = Instantiate (ryo4_3) as GameObject;
+			ryo_i = Instantiate (ryo4_3);
 			ryousi r4_3 = ryo_i.GetComponent<ryousi>();
 			r4_3.no_rigid();
 		}
 		
 			if (score.ryo_h5_1 == 2) {
-			ryo_i = Instantiate (ryo5_1) as GameObject;
+			ryo_i = Instantiate (ryo5_1);
 			ryousi r5_1 = ryo_i.GetComponent<ryousi>();
 			r5_1.no_rigid();
 		}
 		
 			if (score.ryo_h5_2 == 2) {
-			ryo_i = Instantiate (ryo5_2) as GameObject;
+			ryo_i = Instantiate (ryo5_2);
 			ryousi r5_2 = ryo_i.GetComponent<ryousi>();
 			r5_2.no_rigid();
 		}
 		
 			if (score.ryo_h5_3 == 2) {
-			ryo_i = Instantiate (ryo5_3) as GameObject;
+			ryo_i = Instantiate (ryo5_3);
 			ryousi r5_3 = ryo_i.GetComponent<ryousi>();
 			r5_3.no_rigid();
 		}
 		
 		if (score.ryo_h6_1 == 2) {
-			ryo_i = Instantiate (ryo6_1) as GameObject;
+			ryo_i = Instantiate (ryo6_1);
 			ryousi r6_1 = ryo_i.GetComponent<ryousi>();
 			r6_1.no_rigid();
 		}
 		
 		if (score.ryo_h6_2 == 2) {
-			ryo_i = Instantiate (ryo6_2) as GameObject;
+			ryo_i = Instantiate (ryo6_2);
 			ryousi r6_2 = ryo_i.GetComponent<ryousi>();
 			r6_2.no_rigid();
 		}
 		
 		if (score.ryo_h6_3 == 2) {
-			ryo_i = Instantiate (ryo6_3) as GameObject;
+			ryo_i = Instantiate (ryo6_3);
 			ryousi r6_3 = ryo_i.GetComponent<ryousi>();
 			r6_3.no_rigid();
 		}
 
 		if (score.ryo_h7_1 == 2) {
-			ryo_i = Instantiate (ryo7_1) as GameObject;
+			ryo_i = Instantiate (ryo7_1);
 			ryousi r7_1 = ryo_i.GetComponent<ryousi>();
 			r7_1.no_rigid();
 		}
 		
 		if (score.ryo_h7_2 == 2) {
-			ryo_i = Instantiate (ryo7_2) as GameObject;
+			ryo_i = Instantiate (ryo7_2);
 			ryousi r7_2 = ryo_i.GetComponent<ryousi>();
 			r7_2.no_rigid();
 		}
 		
 		if (score.ryo_h7_3 == 2) {
-			ryo_i = Instantiate (ryo7_3) as GameObject;
+			ryo_i = Instantiate (ryo7_3);
 			ryousi r7_3 = ryo_i.GetComponent<ryousi>();
 			r7_3.no_rigid();
 		}
 
 		if (score.ryo_h8_1 == 2) {
-			ryo_i = Instantiate (ryo8_1) as GameObject;
+			ryo_i = Instantiate (ryo8_1);
 			ryousi r8_1 = ryo_i.GetComponent<ryousi>();
 			r8_1.no_rigid();
 			}
 		
 		if (score.ryo_h8_2 == 2) {
-			ryo_i = Instantiate (ryo8_2) as GameObject;
+			ryo_i = Instantiate (ryo8_2);
 			ryousi r8_2 = ryo_i.GetComponent<ryousi>();
 			r8_2.no_rigid();
 		}
 		
 		if (score.ryo_h8_3 == 2) {
-			ryo_i = Instantiate (ryo8_3) as GameObject;
+			ryo_i = Instantiate (ryo8_3);
 			ryousi r8_3 = ryo_i.GetComponent<ryousi>();
 			r8_3.no_rigid();
 		}

@@ -90,7 +90,7 @@ public class ryousi : MonoBehaviour {
 		get_p = PlayerPrefs.GetInt(this.transform.name);
 	}
 	void se(GameObject sse){
-		open_se_i = Instantiate (sse) as GameObject;
+		open_se_i = Instantiate (sse);
 	}
 
 	public void douga_f(){

@@ -762,7 +762,7 @@ public class score : SingletonMonoBehaviour<score> {
 			// does not change if the language changes later.
 			string data1_1 = kura_n("名無しのアロワナ","Nameless arowana");
 			k_name1_1 = data1_1;
-			PlayerPrefs.SetString("k_name1_1", (string)k_name1_1);
+			PlayerPrefs.SetString("k_name1_1", k_name1_1);
 
 
 			PlayerPrefs.SetInt("manpuku_start", 0);
@@ -839,7 +839,7 @@ public class score : SingletonMonoBehaviour<score> {
 				
 			// count_t is stored as a string and read back with float.Parse, so the stored text
 			// must parse under the device's culture.
-			PlayerPrefs.SetString("count_t", (string)end_bust.ToString());
+			PlayerPrefs.SetString("count_t", end_bust.ToString());
 				
 			PlayerPrefs.SetFloat("old_taicyou", old_taicyou);
 			PlayerPrefs.SetFloat("taicyou_h", taicyou_h);

@@ -37,7 +37,7 @@ public class sound_h_onof : MonoBehaviour {
 	//開く音
 	void open_s()
 	{
-		se_i = GameObject.Instantiate(open_se) as GameObject;        //生成
+		se_i = GameObject.Instantiate(open_se);        //生成
 	}
 
 
