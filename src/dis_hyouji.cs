@@ -29,8 +29,7 @@ public class dis_hyouji : MonoBehaviour {
 
 		for(int i = 0; i < 10; i++){
 			k_dis [i].SetActive (true);
-			int sa = i + 1;
-			if (size < sa) {
+			if (size < i + 1) {
 				k_dis [i].SetActive (false);
 			}
 		}

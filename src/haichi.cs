@@ -228,10 +228,10 @@ public class haichi : MonoBehaviour
 		score = GameObject.Find("score").GetComponent<score>();
 	}
 
-	IEnumerator dest(GameObject mode, float time)
+	IEnumerator dest(GameObject obj, float time)
 	{
 		yield return new WaitForSeconds(time);
-		Destroy(mode);
+		Destroy(obj);
 	}
 
 	void tap_s()
@@ -279,8 +279,7 @@ public class haichi : MonoBehaviour
 	public void tuto3m()
 	{
 		tuto2y.SetActive(false);
-		Animator anim = tuto2.GetComponent<Animator>();
-			anim.Play("close");
+		tuto2.GetComponent<Animator>().Play("close");
 		StartCoroutine(fal_k(tuto2,0.5f,0));
 		Invoke("tuto3c",0.5f);
 	}
@@ -493,15 +492,14 @@ public class haichi : MonoBehaviour
 	/// each bg prefab carries that tag. Destroy takes effect at the end of the frame, so the old
 	/// and new backgrounds briefly coexist during this frame.
 	/// </summary>
-	void h_v(GameObject o1)
+	void h_v(GameObject bg)
 	{
-		GameObject[] bg1_o = GameObject.FindGameObjectsWithTag("bg");
-		foreach (var item in bg1_o)
+		foreach (var item in GameObject.FindGameObjectsWithTag("bg"))
 		{
 			Destroy(item);
 		}
 
-		bg_i = Instantiate(o1);
+		bg_i = Instantiate(bg);
 	}
 
 	/// <summary>
@@ -599,10 +597,9 @@ public class haichi : MonoBehaviour
 			obj_i.transform.rotation = Quaternion.Euler(ran_torqx, ran_torqy, ran_torqz);
 
 			Animator anim = obj_i.GetComponent<Animator>();
-			float ran = UnityEngine.Random.Range(0.4f, 1.0f);
-			anim.speed = ran;
+			anim.speed = UnityEngine.Random.Range(0.4f, 1.0f);
 		
-		 water_se_i=(Instantiate(water_se)) ;
+		 water_se_i=Instantiate(water_se) ;
 			k_ai1.suisou_ire();
 
 		esa_kaisu = esa_kaisu+1;
@@ -625,7 +622,7 @@ public class haichi : MonoBehaviour
 
 	}
 
-	//ここから追加0108...餌やり機能のway1 
+	//餌やり機能のway1
 	public void haichi_senbatu3(int syu, string name)
 	{
 		if (syu == 1)
@@ -2044,8 +2041,7 @@ public class haichi : MonoBehaviour
 
 			score.b_rock = false;
 
-			Animator panelAnim = k1_panel.GetComponent<Animator>() ;
-			panelAnim.Play("close");
+			k1_panel.GetComponent<Animator>().Play("close");
 			StartCoroutine(fal_k(k1_panel, 0.4f, 0));
 			Invoke("tuto8m", 0.5f);
 		}
@@ -2093,8 +2089,7 @@ public class haichi : MonoBehaviour
 		Animator anim = obj_i.GetComponent<Animator>();
 		// Each fish gets a random animation speed between 0.4 and 1.0, so fish of the same kind do
 		// not move in step.
-		float ran = UnityEngine.Random.Range(0.4f, 1.0f);
-		anim.speed = ran;
+		anim.speed = UnityEngine.Random.Range(0.4f, 1.0f);
 
 		
 		// If irekata is neither 0 nor 1, the position and rotation keep the values from the
@@ -2110,20 +2105,18 @@ public class haichi : MonoBehaviour
 			// The collider is turned into a trigger before suisou_ire runs. This lets the dropped
 			// fish fall through solid colliders.
 			obj_i.GetComponent<SphereCollider>().isTrigger = true;
-			water_se_i=(Instantiate(water_se)) ;
+			water_se_i=Instantiate(water_se) ;
 			k_ai1.suisou_ire();
 
 		}
 
 		yield return 0;
 	}
-	//ここまで追加0108
 
 	IEnumerator haichi_start(int syurui, Vector3 trans, Vector3 rot_s)
 	{
 		// Destroy accepts null, so the first call with no previous fish is fine.
 		Destroy(obj_arowana);
-		//以下0120に応急処置で追加しました。
 
 		if (syurui == 1)
 		{
@@ -2141,8 +2134,7 @@ public class haichi : MonoBehaviour
 
 
 		Animator anim = obj_arowana.GetComponent<Animator>();
-		float ran = UnityEngine.Random.Range(0.4f, 1.0f);
-		anim.speed = ran;
+		anim.speed = UnityEngine.Random.Range(0.4f, 1.0f);
 
 		k_ai1.f_move_on = true;
 
@@ -2235,7 +2227,7 @@ public class haichi : MonoBehaviour
 	/// A zero nearDis means "nothing chosen yet", so an object sitting exactly on the point
 	/// (distance 0) can be replaced by the next one checked, even though that one is farther away.
 	/// </summary>
-	GameObject serchTag(Vector3 nowObj, string tagName)
+	GameObject serchTag(Vector3 nowPos, string tagName)
 	{
 		float tmpDis = 0;
 		float nearDis = 0;
@@ -2243,7 +2235,7 @@ public class haichi : MonoBehaviour
 
 		foreach (GameObject obj in GameObject.FindGameObjectsWithTag(tagName))
 		{
-			tmpDis = Vector3.Distance(obj.transform.position, nowObj);
+			tmpDis = Vector3.Distance(obj.transform.position, nowPos);
 
 			// Keeps the first object seen, then any strictly closer one. On equal distances the
 			// earlier one from FindGameObjectsWithTag stays chosen.

@@ -77,7 +77,7 @@ public class k_ai1 : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		rb = GetComponent<Rigidbody>();
-		anim = (transform.GetComponent<Animator>()as Animator);
+		anim = transform.GetComponent<Animator>();
 		score = GameObject.Find ("score").GetComponent<score> ();
 		haichi = GameObject.Find ("Main Camera").GetComponent<haichi> ();
 
@@ -133,8 +133,7 @@ public class k_ai1 : MonoBehaviour {
 		// each fish waits a random 0.1 to 1.5 seconds.
 		if (haichi.bust_on_h == true && bust_on == false && bust_s == false) {
 			bust_s = true;
-			float bust_wait = Random.Range (0.1f, 1.5f);
-			Invoke ("bust_start", bust_wait);
+			Invoke ("bust_start", Random.Range (0.1f, 1.5f));
 		} else if (haichi.bust_on_h == false && bust_on == true) {
 			bust_on = false;
 			bust_s = false;
@@ -556,7 +555,7 @@ public class k_ai1 : MonoBehaviour {
 
 		GameObject Score_Text_i;
 		Score_Text_i = Instantiate (scoreTextTemplate);
-		TextMesh textMesh = ((Score_Text_i.transform.GetComponent<TextMesh> ()as TextMesh));
+		TextMesh textMesh = Score_Text_i.transform.GetComponent<TextMesh> ();
 		textMesh.text = "+" + plus_pst;
 
 		Score_Text_i.transform.position = eff_pos.transform.position;

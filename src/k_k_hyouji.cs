@@ -212,7 +212,6 @@ public class k_k_hyouji : MonoBehaviour {
 		b1.SetActive(true);
 		b2.SetActive(true);
 		b3.SetActive(true);
-		b3.SetActive(true);
 		b4.SetActive(false);
 		
 	}

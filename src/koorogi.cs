@@ -215,8 +215,8 @@ public class koorogi : MonoBehaviour {
 			
 			// If the target equals the current position, LookRotation gets a zero vector.
 			Vector3 relativePos = target_pos - transform.position;
-			Quaternion targetPos = Quaternion.LookRotation(relativePos);
-			Vector3 eulerAngle = targetPos.eulerAngles;
+			Quaternion targetRot = Quaternion.LookRotation(relativePos);
+			Vector3 eulerAngle = targetRot.eulerAngles;
 			
 			// The turn rate is scaled by deltaTime and the random r_ran_pw, between 1.3 and 2.
 			transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.Euler(eulerAngle), Time.deltaTime * r_ran_pw);

@@ -103,9 +103,7 @@ public class koukoku : MonoBehaviour {
 
 	private void huki_syori(){
 
-		Animator anim = oya.GetComponent<Animator>();
-		
-		anim.Play("close");
+		oya.GetComponent<Animator>().Play("close");
 		
 		poi.syokika();
 

@@ -1,7 +1,7 @@
 using UnityEngine;
 using NCMB;
 /// <summary>
-/// Drives the purchase panel for one tank type: each of up to ten slots shows exactly one of three
+/// Drives the purchase panel for one creature kind: each of up to ten slots shows exactly one of three
 /// objects, k_s (owned, with a number label), k_t (free) or k_m (locked), chosen from counts held
 /// on the score component.
 /// </summary>
@@ -87,7 +87,7 @@ public class kounyu_m : MonoBehaviour {
     public GameObject dis29;
     public GameObject dis30;
     /// <summary>
-    /// Rebuilt on every syurui call from dis1..dis30; index n-1 belongs to tank type n.
+    /// Rebuilt on every syurui call from dis1..dis30; index n-1 belongs to creature kind n.
     /// </summary>
     public GameObject [] k_dis;
     public dis_hyouji dis_hyouji1;
@@ -125,28 +125,25 @@ public class kounyu_m : MonoBehaviour {
 
         // Assumes a GameObject named "score" carrying a score component exists; if it is absent,
         // Find returns null and this line throws.
-        GameObject gameobjscore = GameObject.Find("score");
-        score = gameobjscore.GetComponent<score>();
+        score = GameObject.Find("score").GetComponent<score>();
 
     }
 
         /// <summary>
-        /// Refreshes the panel for the tank type in k_k_hyouji.syurui (1 to 30; 0 hides every dis
+        /// Refreshes the panel for the creature kind in k_k_hyouji.syurui (1 to 30; 0 hides every dis
         /// object and leaves the slots untouched). The score lookup is repeated here so the method
         /// still works if it is called before Start.
         /// </summary>
         public void syurui ()
     {
-        GameObject gameobjscore = GameObject.Find("score");
-        score = gameobjscore.GetComponent<score>();
+        score = GameObject.Find("score").GetComponent<score>();
         // This array must be built before all_reset, which indexes it.
         k_dis = new GameObject[]  {dis1, dis2, dis3, dis4, dis5, dis6, dis7, dis8, dis9, dis10 ,dis11, dis12, dis13, dis14, dis15 ,dis16, dis17, dis18, dis19, dis20 ,dis21, dis22, dis23, dis24, dis25 ,dis26, dis27, dis28, dis29, dis30 };
                 all_reset ();
                 if (k_k_hyouji.syurui !=0) {
                     // Converts the 1-based type to a 0-based index, so type 1 shows dis1 and type
                     // 30 shows dis30. A value above 30 would go out of range here.
-                    int syurui = (k_k_hyouji.syurui -1);
-                    k_dis [syurui].SetActive (true);
+                    k_dis [k_k_hyouji.syurui - 1].SetActive (true);
 
         } 
         // kounyu indexes k_s, k_t and k_m, so those arrays must be filled here before any of the
@@ -285,8 +282,7 @@ public class kounyu_m : MonoBehaviour {
             k_s[count].SetActive (false);
             k_t [count].SetActive (true);
             k_m [count].SetActive (false);
-            int hikaku = (count+1);
-            if (k_kazu < hikaku) {
+            if (k_kazu < count + 1) {
                 k_s[count].SetActive (false);
                 k_t [count].SetActive (false);
                 k_m [count].SetActive (true);
@@ -333,8 +329,7 @@ void kounyu3(int k_kazu, int size, int pro_1) {
             k_s[count].SetActive (false);
             k_t [count].SetActive (true);
             k_m [count].SetActive (false);
-            int hikaku = (count+1);
-            if (k_kazu < hikaku) {
+            if (k_kazu < count + 1) {
                 k_s[count].SetActive (false);
                 k_t [count].SetActive (false);
                 k_m [count].SetActive (true);
@@ -357,7 +352,6 @@ void kounyu3(int k_kazu, int size, int pro_1) {
         k_s[x].SetActive(true);
          k_t[x].SetActive(false);
          k_m[x].SetActive(false);
-        string bango = kura_p.ToString ();
-        label0.text = bango;
+        label0.text = kura_p.ToString ();
     }
 }

@@ -10,8 +10,7 @@ public class kurage_col : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-        GameObject gameobjscore = GameObject.Find("score");
-        score = gameobjscore.GetComponent<score>();
+        score = GameObject.Find("score").GetComponent<score>();
 		anim = GetComponent <Animator> ();
 		col_kensaku ();
     }

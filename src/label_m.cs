@@ -12,8 +12,7 @@ public class label_m : MonoBehaviour {
 
 		label = transform.GetComponent<UILabel> ();
 
-		GameObject gameobjscore = GameObject.Find("score");
-		score = gameobjscore.GetComponent<score>();
+		score = GameObject.Find("score").GetComponent<score>();
 		label_k ();
 	}
 	

@@ -10,8 +10,7 @@ public class label_m2 : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-        GameObject gameobjscore = GameObject.Find("score");
-        score = gameobjscore.GetComponent<score>();
+        score = GameObject.Find("score").GetComponent<score>();
 			label = transform.GetComponent<UILabel> ();
 
 		if (transform.name == "score_s0") {

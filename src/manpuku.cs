@@ -9,8 +9,7 @@ public class manpuku : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		label = transform.GetComponent<UILabel> ();
-        GameObject gameobjscore = GameObject.Find("score");
-        score = gameobjscore.GetComponent<score>();
+        score = GameObject.Find("score").GetComponent<score>();
 	}
 	
 	// Update is called once per frame

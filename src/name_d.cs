@@ -14,8 +14,7 @@ public class name_d : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-        GameObject gameobjscore = GameObject.Find("score");
-        score = gameobjscore.GetComponent<score>();
+        score = GameObject.Find("score").GetComponent<score>();
         r_name ();
     }
 	

@@ -178,8 +178,7 @@ public class name_p : MonoBehaviour
                                         PlayerPrefs.SetString("name", UIInput.label.text);
                                         score.n_f = 0;
 
-                                        Animator anim = oya.GetComponent<Animator>();
-                                        anim.Play("close");
+                                        oya.GetComponent<Animator>().Play("close");
                                         // The one second delay lets the "close" animation play before the
                                         // panel is hidden.
                                         Invoke("keshi", 1f);

@@ -15,8 +15,7 @@ public class next_m : MonoBehaviour
     void Start()
     {
         score = GameObject.Find("score").GetComponent<score>();
-        int zue = score.suisou_f;
-        label.text = zue.ToString();
+        label.text = score.suisou_f.ToString();
     }
 
     void open_s()

@@ -28,7 +28,7 @@ public class push_ui : MonoBehaviour {
     public GameObject name_in;
     public GameObject hint_panel;
     public UIInput UIInput;
-    score　score;
+    score score;
     bool push_f_r;
     bool push_f_l;
     public GameObject eff_rl_awa;
@@ -234,8 +234,7 @@ public class push_ui : MonoBehaviour {
 
         else if (transform.name == "ipai")
         {
-            Animator anim = config.GetComponent<Animator>();
-            anim.Play("close");
+            config.GetComponent<Animator>().Play("close");
 
             close_s();
 
@@ -258,8 +257,7 @@ public class push_ui : MonoBehaviour {
 
 
 
-            Animator anim = config.GetComponent<Animator>();
-            anim.Play("close");
+            config.GetComponent<Animator>().Play("close");
             close_s();
 
             StartCoroutine(fal_k(config, 0.5f, 0));
@@ -274,8 +272,7 @@ public class push_ui : MonoBehaviour {
             score.hozon_sui();
             score.hozon_sui2();
 
-            Animator anim = config.GetComponent<Animator>();
-            anim.Play("close");
+            config.GetComponent<Animator>().Play("close");
             close_s();
             score.b_rock = false;
 
@@ -295,8 +292,7 @@ public class push_ui : MonoBehaviour {
         else if (transform.name == "retun_kou")
         {
 
-            Animator anim = config.GetComponent<Animator>();
-            anim.Play("close");
+            config.GetComponent<Animator>().Play("close");
             score.b_rock = false;
             close_s();
 
@@ -316,8 +312,7 @@ public class push_ui : MonoBehaviour {
 
         else if (transform.name == "retun"&&score.tutorial == 100)
         {
-            Animator anim = config.GetComponent<Animator>();
-            anim.Play("close");
+            config.GetComponent<Animator>().Play("close");
             close_s();
             score.b_rock = false;
             StartCoroutine(fal_k(config, 0.5f, 0));
@@ -326,8 +321,7 @@ public class push_ui : MonoBehaviour {
         else if (transform.name == "bg_retun" && score.tutorial == 100)
         {
             score.b_rock2 = false;
-            Animator anim = config.GetComponent<Animator>();
-            anim.Play("close");
+            config.GetComponent<Animator>().Play("close");
             close_s();
             score.b_rock = false;
             StartCoroutine(fal_k(config, 0.5f, 0));
@@ -336,16 +330,14 @@ public class push_ui : MonoBehaviour {
         {
             close_s();
             score.b_rock = false;
-            Animator anim = config.GetComponent<Animator>();
-            anim.Play("close");
+            config.GetComponent<Animator>().Play("close");
 
             StartCoroutine(fal_k(config, 0.5f, 0));
 
         }
         else if (transform.name == "retun3")
         {
-            Animator anim = k_o_pane.GetComponent<Animator>();
-            anim.Play("close");
+            k_o_pane.GetComponent<Animator>().Play("close");
             score.b_rock2 = false;
 
             close_s();
@@ -356,8 +348,7 @@ public class push_ui : MonoBehaviour {
 
         else if (transform.name == "ok_poi")
         {
-            Animator anim = k_o_pane.GetComponent<Animator>();
-            anim.Play("close");
+            k_o_pane.GetComponent<Animator>().Play("close");
             score.b_rock = false;
             close_s();
 
@@ -504,8 +495,7 @@ public class push_ui : MonoBehaviour {
         }
         else if (transform.name == "kansyou" && score.tutorial == 100)
         {
-            Animator anim = config.GetComponent<Animator>();
-            anim.Play("close");
+            config.GetComponent<Animator>().Play("close");
             open_s();
             StartCoroutine(fal_k(config, 0.5f, 0));
             ui_top.SetActive(false);
@@ -518,8 +508,7 @@ public class push_ui : MonoBehaviour {
             open_s();
 
             kurage_dashi.SetActive(true);
-            Animator anim = k_o_pane.GetComponent<Animator>();
-            anim.Play("close");
+            k_o_pane.GetComponent<Animator>().Play("close");
 
             StartCoroutine(fal_k(k_o_pane, 0.5f, 0));
         }
@@ -543,8 +532,7 @@ public class push_ui : MonoBehaviour {
 
             }
 
-            Animator anim = config.GetComponent<Animator>();
-            anim.Play("close");
+            config.GetComponent<Animator>().Play("close");
             close_s();
 
             StartCoroutine(fal_k(config, 0.5f, 0));
@@ -586,8 +574,7 @@ public class push_ui : MonoBehaviour {
             score.b_rock = false;
             score.b_rock2 = false;
 
-            Animator anim = k_o_pane.GetComponent<Animator>();
-            anim.Play("close");
+            k_o_pane.GetComponent<Animator>().Play("close");
             close_s();
 
             if (score.tutorial == 4)
@@ -1014,8 +1001,7 @@ public class push_ui : MonoBehaviour {
             close_s();
             score.b_rock = false;
 
-            Animator anim = k_o_pane.GetComponent<Animator>();
-            anim.Play("close");
+            k_o_pane.GetComponent<Animator>().Play("close");
             StartCoroutine(fal_k(k_o_pane, 0.5f, 0));
         }
 
@@ -1175,8 +1161,7 @@ public class push_ui : MonoBehaviour {
             score.n_f = 0;
 
             open_s();
-            Animator rank = rank_w.GetComponent<Animator>();
-            rank.Play("close");
+            rank_w.GetComponent<Animator>().Play("close");
 
             // kesu runs after 1 s so that the close animation plays before the window is hidden.
             Invoke("kesu", 1.0f);
@@ -1244,9 +1229,7 @@ public class push_ui : MonoBehaviour {
 
     void naiyou (string name) {
         
-        GameObject OB = GameObject.Find(name);
-
-        Destroy(OB);
+        Destroy(GameObject.Find(name));
 
     }
 
@@ -1254,8 +1237,6 @@ public class push_ui : MonoBehaviour {
 
     void kesu_all_keisan(int susou_b)
     {
-        int susou_b2 = susou_b + 2;
-
     }
 
     /// <summary>
@@ -1326,8 +1307,7 @@ public class push_ui : MonoBehaviour {
         score.kurage_col_e();
         score.b_rock = false;
         haichi.h_haichi();
-        Animator anim = k_o_pane.GetComponent<Animator>();
-        anim.Play("close");
+        k_o_pane.GetComponent<Animator>().Play("close");
         StartCoroutine(fal_k(k_o_pane, 0.5f, 0));
 
     }
@@ -1344,13 +1324,7 @@ public class push_ui : MonoBehaviour {
         {
             if (syoji == i)
             {
-                int K = i;
-
-                string kS = K.ToString();
-
-                string kurageS = k_n + kS;
-
-                PlayerPrefs.SetString(kurageS, UIInput.label.text);
+                PlayerPrefs.SetString(k_n + i.ToString(), UIInput.label.text);
             }
         }
 
@@ -1365,8 +1339,7 @@ public class push_ui : MonoBehaviour {
         PlayerPrefs.SetString("k_name1_1", UIInput.label.text);
         k_name.name_henkou();
 
-        Animator anim = k_o_pane.GetComponent<Animator>();
-        anim.Play("close");
+        k_o_pane.GetComponent<Animator>().Play("close");
 
         StartCoroutine(fal_k(k_o_pane, 0.5f, 0));
     }
@@ -1739,9 +1712,7 @@ public class push_ui : MonoBehaviour {
     /// </summary>
     IEnumerator open_close(GameObject e_pane, GameObject s_pane)
     {
-        Animator anim = e_pane.GetComponent<Animator>();
-
-        anim.Play("close");
+        e_pane.GetComponent<Animator>().Play("close");
 
         StartCoroutine(fal_k(e_pane, 0.4f, 0));
 

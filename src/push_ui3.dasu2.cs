@@ -7,11 +7,12 @@ public partial class push_ui3 : MonoBehaviour {
 
 
 		/// <summary>
-		/// Handles placing the current content, score.suisou_f, into slot bangou of the category
-		/// held in k_k_hyouji.syurui. Each matching branch does three steps in a fixed order: copy
-		/// the value, save it, then rearrange. The rearrange comes last so that anything
-		/// haichi_senbatu3 reads from score already holds the new content. After the chain the
-		/// method refreshes kounyu_m and starts the fullness timer on the first call only. The
+		/// Puts slot bangou of the category held in k_k_hyouji.syurui into the current tank, by
+		/// storing the tank number, score.suisou_f, in that slot. Each matching branch does three
+		/// steps in a fixed order: copy the value, save it, then rearrange. The rearrange comes last
+		/// so that anything haichi_senbatu3 reads from score already holds the new tank number. After
+		/// the chain the method refreshes kounyu_m and starts the fullness timer while
+		/// score.manpuku_start is 0. The
 		/// category is read from k_k_hyouji.syurui rather than passed in, so it must be set before
 		/// this method is called.
 		/// </summary>
@@ -41,7 +42,7 @@ public partial class push_ui3 : MonoBehaviour {
 			score.dis1_1sui = score.suisou_f;
 			
 			// Only category 1 slots 1 and 2 check the tutorial flag. When score.tutorial is 2, the
-			// new content is kept in memory and passed on to the rearrange, but "dis1_1sui" is not
+			// new tank number is kept in memory and passed on to the rearrange, but "dis1_1sui" is not
 			// written, so the preference store keeps whatever value it held before. Every other
 			// slot in every category saves without this check, including during the tutorial.
 			if (score.tutorial != 2)
@@ -3727,7 +3728,7 @@ public partial class push_ui3 : MonoBehaviour {
 
 
 		// This block runs only while score.manpuku_start is 0. It sets the flag to 1 at once, so
-		// the second and later calls in the same run skip it. Writing the same value to the
+		// later calls skip it until the hukatu_no button (push_ui) sets it back to 0. Writing the same value to the
 		// "manpuku_start" key lets the flag outlast the session, but only if it is read back from
 		// that key at load.
 		if (score.manpuku_start == 0)
@@ -3736,8 +3737,8 @@ public partial class push_ui3 : MonoBehaviour {
 			// This saves the literal 1 rather than reading back score.manpuku_start. It gives the
 			// same result because the field was set to 1 on the line above.
 			PlayerPrefs.SetInt("manpuku_start",1);
-			// The timer is reset before time_serch runs, and both calls happen only on this first
-			// pass through the block.
+			// The timer is reset before time_serch runs, and both calls happen only when this block
+			// runs.
 			tes_timer3.reset();
 			tes_timer3.time_serch();
 		}

@@ -12,24 +12,24 @@ public partial class push_ui3 : MonoBehaviour
 	{
 		// Each (syurui, bangou) pair appears in exactly one branch, so at most one slot is emptied
 		// per call, and the order of the branches does not change the result. A category outside 1
-		// to 30 or a slot outside 1 to 10 matches no branch. In that case no count, preference or
+		// to 30 or a slot outside 1 to 10 matches no branch. In that case no tank number, preference or
 		// display is touched, but the three calls at the end still run. Adding a category or a
 		// slot means adding a branch that names a new score field, a new preference key and a new
 		// display name together.
 		if (this.k_k_hyouji.syurui == 1 && bangou == 1)
 		{
-			// The stored amount is read and handed to sui_you before it is cleared. If this call
+			// The stored tank number is read and handed to sui_you before it is cleared. If this call
 			// moved below the zeroing on the next line, sui_you would always receive 0. An already
 			// empty slot still goes through all four steps, with 0 passed here. Calling kesu twice
-			// for the same slot passes the real amount only the first time.
+			// for the same slot passes the real tank number only the first time.
 			this.sui_you(this.score.dis1_1sui);
-			// The in-memory count is cleared only after sui_you has run. Anything sui_you reads
-			// from score during that call therefore still sees the old amount for this slot.
+			// The in-memory tank number is cleared only after sui_you has run. Anything sui_you reads
+			// from score during that call therefore still sees the old tank number for this slot.
 			this.score.dis1_1sui = 0;
 			// The preference key has the same text as the score field name,
 			// dis{category}_{slot}sui. For example, category 3 slot 7 uses field dis3_7sui and key
 			// "dis3_7sui". Writing 0 here keeps the stored preference equal to the in-memory
-			// count. Without it, the preference would keep the old amount while score holds 0.
+			// value. Without it, the preference would keep the old tank number while score holds 0.
 			// SetInt only records the value; Unity writes preferences to disk on PlayerPrefs.Save
 			// or on quit, and neither is called in this method.
 			PlayerPrefs.SetInt("dis1_1sui", 0);
@@ -2142,7 +2142,7 @@ public partial class push_ui3 : MonoBehaviour
 			this.kesu2("dis30_10");
 		}
 		// The three refresh calls come after the chain, so they run only once the chosen slot's
-		// count has been zeroed and stored. Anything they read from score already sees the emptied
+		// tank number has been zeroed and stored. Anything they read from score already sees the emptied
 		// slot. They also run when no branch matched, and then they refresh unchanged state.
 		this.kounyu_m.syurui();
 		// Runs after kounyu_m.syurui; the two calls are independent of the slot chosen, since

@@ -251,8 +251,7 @@ public class ryosentaku : MonoBehaviour {
             ryoushi_m.gyou_unrock();
             // pane2 is activated before its Animator plays, because an inactive object does not
             // play animations.
-            Animator a = pane2.GetComponent<Animator>();
-            a.Play("op2");
+            pane2.GetComponent<Animator>().Play("op2");
             ryoushi_m.gyou_ui = true;
             if (score.tutorial == 1)
             {
@@ -270,8 +269,7 @@ public class ryosentaku : MonoBehaviour {
     else if(transform.name == "dis_ok")
     {
         ryoushi_m.on_fix();
-      Animator a = panel.GetComponent<Animator>();
-      a.Play("close");
+      panel.GetComponent<Animator>().Play("close");
         ryoushi_m.rea_f();
         // gyou_ui is cleared after 0.5 seconds, matching the close animation, so the hire button
         // cannot be pressed again while the panel is still closing.
@@ -289,8 +287,7 @@ public class ryosentaku : MonoBehaviour {
     }
     else if(transform.name == "dis_ok2")
     {
-      Animator a = panel.GetComponent<Animator>();
-      a.Play("close");
+      panel.GetComponent<Animator>().Play("close");
       ryoushi_m.uri_f = 0;
       ryoushi_m.uri_f2 = 0;
       ryoushi_m.rock_keisan();
@@ -300,8 +297,7 @@ public class ryosentaku : MonoBehaviour {
     }
     else if(transform.name == "dis_ok3")
     {
-      Animator a = panel.GetComponent<Animator>();
-      a.Play("close");
+      panel.GetComponent<Animator>().Play("close");
         ryoushi_m.rock_ui = false;
       Invoke("gyou_f", 0.5f);
 
@@ -310,8 +306,7 @@ public class ryosentaku : MonoBehaviour {
     else if(transform.name == "batu")
     {
         score.b_rock = false;
-      Animator a = panel.GetComponent<Animator>();
-      a.Play("close");
+      panel.GetComponent<Animator>().Play("close");
       StartCoroutine(fal_k(panel,0.5f,0));
       pane2.SetActive(true);
         ryoushi_m.gyou_ui = false;
@@ -319,8 +314,8 @@ public class ryosentaku : MonoBehaviour {
     else if(transform.name == "hai_n"){
       ryoushi_m.haic.SetActive(true);
       ryoushi_m.haic_ok.SetActive(false);
-      // kensaku finds the clone by ryoushi_s. If that clone does not exist, ryousi stays null and
-      // the next line fails.
+      // kensaku finds the clone by ryoushi_s. If that clone does not exist, GameObject.Find returns
+      // null and kensaku fails.
       kensaku();
       ryousi.haichi_f = 1;
 
@@ -333,7 +328,6 @@ public class ryosentaku : MonoBehaviour {
         {
             PlayerPrefs.SetInt("kazu_ryoushi", score.kazu_ryoushi);
         }
-       ryoushi_m.ryoushi_kazu.text = score.kazu_ryoushi.ToString();
        ryoushi_m.ryou_kazu();
        ryoushi_m.haichi_rock = false;
        kensaku();
@@ -350,8 +344,7 @@ public class ryosentaku : MonoBehaviour {
         // b_rock is released one second later, after the close animation, so no other panel opens
         // while it is still playing.
         Invoke("kaihou", 1f);
-       Animator a = pane2.GetComponent<Animator>();
-       a.Play("close");
+       pane2.GetComponent<Animator>().Play("close");
         if (score.tutorial != 1)
         {
             panel.SetActive(true);
@@ -362,8 +355,7 @@ public class ryosentaku : MonoBehaviour {
     {
         score.b_rock = false;
         ryoushi_m.gyou_ui = false;
-      Animator a = pane2.GetComponent<Animator>();
-      a.Play("close");
+      pane2.GetComponent<Animator>().Play("close");
       StartCoroutine(fal_k(pane2,0.5f,0));
     }
 
@@ -485,10 +477,8 @@ public class ryosentaku : MonoBehaviour {
   void toji()
   {
     ryoushi_m.gyou_ui = false;
-    Animator a = panel.GetComponent<Animator>();
-    Animator b = pane2.GetComponent<Animator>();
-    a.Play("close");
-    b.Play("close");
+    panel.GetComponent<Animator>().Play("close");
+    pane2.GetComponent<Animator>().Play("close");
     StartCoroutine(fal_k(panel,0.5f,0));
     StartCoroutine(fal_k(pane2,0.5f,0));
   }

@@ -1308,8 +1308,8 @@ public class ryoushi_m : MonoBehaviour
 			haichi_rock = true;
 
 
-			// The count rises in memory only. Here it is saved only by on_fix, after its
-			// decrement.
+			// The count rises in memory only. It is saved by ryosentaku's hai_y once the
+			// placing is confirmed (outside the tutorial), and by on_fix after its decrement.
 			score.kazu_ryoushi = score.kazu_ryoushi + 1;
 
 
@@ -1433,149 +1433,125 @@ public class ryoushi_m : MonoBehaviour
 	private void pos_k(){
 
 		if (score.ryo_h1_1 == 2) {
-						// The respawn keeps the prefab's own position, since no random placement
-						// is applied here.
+						// No random placement here: ryousi.Start moves the respawn to its saved
+						// position (save_p(0)).
 						ryo_i = Instantiate (ryo1_1);
-			ryousi r1_1 = ryo_i.GetComponent<ryousi>();
-			r1_1.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 			}
 
 		if (score.ryo_h1_2 == 2) {
 			ryo_i = Instantiate (ryo1_2);
-			ryousi r1_2 = ryo_i.GetComponent<ryousi>();
-			r1_2.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 			}
 		
 		if (score.ryo_h1_3 == 2) {
 			ryo_i = Instantiate (ryo1_3);
-			ryousi r1_3 = ryo_i.GetComponent<ryousi>();
-			r1_3.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 			}
 		
 			if (score.ryo_h2_1 == 2) {
 			ryo_i = Instantiate (ryo2_1);
-			ryousi r2_1 = ryo_i.GetComponent<ryousi>();
-			r2_1.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 			if (score.ryo_h2_2 == 2) {
 			ryo_i = Instantiate (ryo2_2);
-			ryousi r2_2 = ryo_i.GetComponent<ryousi>();
-			r2_2.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 			if (score.ryo_h2_3 == 2) {
 			ryo_i = Instantiate (ryo2_3);
-			ryousi r2_3 = ryo_i.GetComponent<ryousi>();
-			r2_3.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 
 			if (score.ryo_h3_1 == 2) {
 				ryo_i = Instantiate (ryo3_1);
-				ryousi r3_1 = ryo_i.GetComponent<ryousi>();
-				r3_1.no_rigid();
+				ryo_i.GetComponent<ryousi>().no_rigid();
 			}
 			
 			if (score.ryo_h3_2 == 2) {
 				ryo_i = Instantiate (ryo3_2);
-				ryousi r3_2 = ryo_i.GetComponent<ryousi>();
-				r3_2.no_rigid();
+				ryo_i.GetComponent<ryousi>().no_rigid();
 			}
 			
 			if (score.ryo_h3_3 == 2) {
 				ryo_i = Instantiate (ryo3_3);
-				ryousi r3_3 = ryo_i.GetComponent<ryousi>();
-				r3_3.no_rigid();
+				ryo_i.GetComponent<ryousi>().no_rigid();
 			}
 		
 		if (score.ryo_h4_1 == 2) {
 			ryo_i = Instantiate (ryo4_1);
-			ryousi r4_1 = ryo_i.GetComponent<ryousi>();
-			r4_1.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 		if (score.ryo_h4_2 == 2) {
 			ryo_i = Instantiate (ryo4_2);
-			ryousi r4_2 = ryo_i.GetComponent<ryousi>();
-			r4_2.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 		if (score.ryo_h4_3 == 2) {
 			ryo_i = Instantiate (ryo4_3);
-			ryousi r4_3 = ryo_i.GetComponent<ryousi>();
-			r4_3.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 			if (score.ryo_h5_1 == 2) {
 			ryo_i = Instantiate (ryo5_1);
-			ryousi r5_1 = ryo_i.GetComponent<ryousi>();
-			r5_1.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 			if (score.ryo_h5_2 == 2) {
 			ryo_i = Instantiate (ryo5_2);
-			ryousi r5_2 = ryo_i.GetComponent<ryousi>();
-			r5_2.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 			if (score.ryo_h5_3 == 2) {
 			ryo_i = Instantiate (ryo5_3);
-			ryousi r5_3 = ryo_i.GetComponent<ryousi>();
-			r5_3.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 		if (score.ryo_h6_1 == 2) {
 			ryo_i = Instantiate (ryo6_1);
-			ryousi r6_1 = ryo_i.GetComponent<ryousi>();
-			r6_1.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 		if (score.ryo_h6_2 == 2) {
 			ryo_i = Instantiate (ryo6_2);
-			ryousi r6_2 = ryo_i.GetComponent<ryousi>();
-			r6_2.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 		if (score.ryo_h6_3 == 2) {
 			ryo_i = Instantiate (ryo6_3);
-			ryousi r6_3 = ryo_i.GetComponent<ryousi>();
-			r6_3.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 
 		if (score.ryo_h7_1 == 2) {
 			ryo_i = Instantiate (ryo7_1);
-			ryousi r7_1 = ryo_i.GetComponent<ryousi>();
-			r7_1.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 		if (score.ryo_h7_2 == 2) {
 			ryo_i = Instantiate (ryo7_2);
-			ryousi r7_2 = ryo_i.GetComponent<ryousi>();
-			r7_2.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 		if (score.ryo_h7_3 == 2) {
 			ryo_i = Instantiate (ryo7_3);
-			ryousi r7_3 = ryo_i.GetComponent<ryousi>();
-			r7_3.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 
 		if (score.ryo_h8_1 == 2) {
 			ryo_i = Instantiate (ryo8_1);
-			ryousi r8_1 = ryo_i.GetComponent<ryousi>();
-			r8_1.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 			}
 		
 		if (score.ryo_h8_2 == 2) {
 			ryo_i = Instantiate (ryo8_2);
-			ryousi r8_2 = ryo_i.GetComponent<ryousi>();
-			r8_2.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 		if (score.ryo_h8_3 == 2) {
 			ryo_i = Instantiate (ryo8_3);
-			ryousi r8_3 = ryo_i.GetComponent<ryousi>();
-			r8_3.no_rigid();
+			ryo_i.GetComponent<ryousi>().no_rigid();
 		}
 		
 	}

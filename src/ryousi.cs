@@ -644,7 +644,7 @@ public class ryousi : MonoBehaviour {
 		while (Input.GetMouseButton (0)) {
 
 			//Rayを飛ばす
-			ray = Camera.main.ScreenPointToRay(new Vector3(Input.mousePosition.x, Input.mousePosition.y, Input.mousePosition.z));
+			ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 			hit = new RaycastHit ();
 
 			//マウスポジション方向の少し先の座標を取得（Rayのx,y,zの修正と奥行き感の修正）

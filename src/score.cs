@@ -744,7 +744,7 @@ public class score : SingletonMonoBehaviour<score> {
 			// from PlayerPrefs.
 			st_start01 = 1;
 			taicyou = 0;
-			douga_nokori = 2;
+			douga_nokori = douga_max;
 			old_taicyou = taicyou_h_b;
 
 			PlayerPrefs.SetInt("sui1_bg", 0);
@@ -760,8 +760,7 @@ public class score : SingletonMonoBehaviour<score> {
 
 			// The default name is picked by the system language at first launch and stored, so it
 			// does not change if the language changes later.
-			string data1_1 = kura_n("名無しのアロワナ","Nameless arowana");
-			k_name1_1 = data1_1;
+			k_name1_1 = kura_n("名無しのアロワナ","Nameless arowana");
 			PlayerPrefs.SetString("k_name1_1", k_name1_1);
 
 

@@ -129,8 +129,7 @@ public class tuto : MonoBehaviour
 
 
         // Runs for every button, including ok_tutio10 and names that match no branch.
-        Animator anim = oya.GetComponent<Animator>();
-        anim.Play("close");
+        oya.GetComponent<Animator>().Play("close");
     }
 
     IEnumerator fal_k(GameObject fal, float time, int bo)
