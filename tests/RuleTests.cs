@@ -1,11 +1,11 @@
-// The plain slips mended in src/: each of these failed before its mend.
+// Rules of the tank, the field and the ranking beside the scene tests: two through the player, the rest in the engine itself.
 using System;
 using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class SlipTests
+public class RuleTests
 {
 	static Player Tank ()
 	{
